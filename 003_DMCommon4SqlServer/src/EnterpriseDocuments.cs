@@ -3,10 +3,10 @@ namespace DMCommon4SqlServer
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlServer", Name="EnterpriseDocuments")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DMBaseModel4SqlServer", Name="EnterpriseDocuments")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class EnterpriseDocuments : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class EnterpriseDocuments : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new EnterpriseDocuments object.
@@ -45,7 +45,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int DocumentID
         {
@@ -69,7 +69,7 @@ namespace DMCommon4SqlServer
                     // one. Swapping the two calls, or writing the field outside them, loses the
                     // original value the update is built from.
                     this.ReportPropertyChanging("DocumentID");
-                    this._DocumentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._DocumentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DocumentID");
                     this.OnDocumentIDChanged();
                 }
@@ -88,7 +88,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EnterpriseID
         {
@@ -106,7 +106,7 @@ namespace DMCommon4SqlServer
                 // Passing false makes SetValidValue throw a ConstraintException on null, matching
                 // IsNullable=false. By then OnEnterpriseIDChanging and ReportPropertyChanging have
                 // already run, and the field keeps its old value.
-                this._EnterpriseID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._EnterpriseID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("EnterpriseID");
                 this.OnEnterpriseIDChanged();
             }
@@ -118,7 +118,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DocName
         {
@@ -132,7 +132,7 @@ namespace DMCommon4SqlServer
                 this.ReportPropertyChanging("DocName");
                 // DocName is non-nullable like EnterpriseID, so a null name throws here and the
                 // old name stays.
-                this._DocName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._DocName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("DocName");
                 this.OnDocNameChanged();
             }
@@ -144,7 +144,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int DocSize
         {
@@ -158,7 +158,7 @@ namespace DMCommon4SqlServer
                 this.ReportPropertyChanging("DocSize");
                 // For int and DateTime, SetValidValue returns the value as given, since these
                 // columns cannot hold null and there is nothing to reject.
-                this._DocSize = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DocSize = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DocSize");
                 this.OnDocSizeChanged();
             }
@@ -174,7 +174,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime UploadDate
         {
@@ -188,7 +188,7 @@ namespace DMCommon4SqlServer
                 // DateTime's default, and that default is what gets saved.
                 this.OnUploadDateChanging(value);
                 this.ReportPropertyChanging("UploadDate");
-                this._UploadDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UploadDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UploadDate");
                 this.OnUploadDateChanged();
             }
@@ -200,7 +200,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Outline
         {
@@ -214,7 +214,7 @@ namespace DMCommon4SqlServer
                 this.ReportPropertyChanging("Outline");
                 // Passing true lets null through, so an empty outline is stored as null rather
                 // than rejected.
-                this._Outline = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Outline = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Outline");
                 this.OnOutlineChanged();
             }
@@ -226,7 +226,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Flag
         {
@@ -238,7 +238,7 @@ namespace DMCommon4SqlServer
             {
                 this.OnFlagChanging(value);
                 this.ReportPropertyChanging("Flag");
-                this._Flag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Flag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Flag");
                 this.OnFlagChanged();
             }
@@ -250,7 +250,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Keyword
         {
@@ -263,7 +263,7 @@ namespace DMCommon4SqlServer
                 this.OnKeywordChanging(value);
                 this.ReportPropertyChanging("Keyword");
                 // Keyword is nullable like Outline, and null is kept as null.
-                this._Keyword = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Keyword = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Keyword");
                 this.OnKeywordChanged();
             }
@@ -275,7 +275,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int DepartmentID
         {
@@ -287,7 +287,7 @@ namespace DMCommon4SqlServer
             {
                 this.OnDepartmentIDChanging(value);
                 this.ReportPropertyChanging("DepartmentID");
-                this._DepartmentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DepartmentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DepartmentID");
                 this.OnDepartmentIDChanged();
             }
@@ -299,7 +299,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int GradeID
         {
@@ -311,7 +311,7 @@ namespace DMCommon4SqlServer
             {
                 this.OnGradeIDChanging(value);
                 this.ReportPropertyChanging("GradeID");
-                this._GradeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._GradeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("GradeID");
                 this.OnGradeIDChanged();
             }
@@ -323,7 +323,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int SpaecialtyID
         {
@@ -335,7 +335,7 @@ namespace DMCommon4SqlServer
             {
                 this.OnSpaecialtyIDChanging(value);
                 this.ReportPropertyChanging("SpaecialtyID");
-                this._SpaecialtyID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SpaecialtyID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SpaecialtyID");
                 this.OnSpaecialtyIDChanged();
             }
@@ -347,7 +347,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int UploadUser
         {
@@ -359,7 +359,7 @@ namespace DMCommon4SqlServer
             {
                 this.OnUploadUserChanging(value);
                 this.ReportPropertyChanging("UploadUser");
-                this._UploadUser = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UploadUser = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UploadUser");
                 this.OnUploadUserChanged();
             }
@@ -371,7 +371,7 @@ namespace DMCommon4SqlServer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int DownloadTimes
         {
@@ -385,7 +385,7 @@ namespace DMCommon4SqlServer
                 this.ReportPropertyChanging("DownloadTimes");
                 // The setter accepts any int, negative values included. Nothing in this class
                 // increments the count.
-                this._DownloadTimes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DownloadTimes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DownloadTimes");
                 this.OnDownloadTimesChanged();
             }
@@ -399,7 +399,7 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseDocuments_EnterpriseDepartment", "EnterpriseDepartment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseDocuments_EnterpriseDepartment", "EnterpriseDepartment")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public EnterpriseDepartment EnterpriseDepartment
         {
@@ -411,13 +411,13 @@ namespace DMCommon4SqlServer
             {
                 // This reads whatever the reference currently holds. It is null until a department
                 // is assigned or loaded into the context.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseDepartment>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseDepartment", "EnterpriseDepartment").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseDepartment>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseDepartment", "EnterpriseDepartment").Value;
             }
             // Assigning null removes the relationship to the department. DepartmentID is a
             // separate scalar with its own setter.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseDepartment>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseDepartment", "EnterpriseDepartment").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseDepartment>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseDepartment", "EnterpriseDepartment").Value = value;
             }
         }
         /// <summary>
@@ -425,11 +425,11 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<EnterpriseDepartment> EnterpriseDepartmentReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<EnterpriseDepartment> EnterpriseDepartmentReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseDepartment>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseDepartment", "EnterpriseDepartment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseDepartment>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseDepartment", "EnterpriseDepartment");
             }
             set
             {
@@ -438,7 +438,7 @@ namespace DMCommon4SqlServer
                 // one is bound to this entity through InitializeRelatedReference.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EnterpriseDepartment>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseDepartment", "EnterpriseDepartment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EnterpriseDepartment>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseDepartment", "EnterpriseDepartment", value);
                 }
             }
         }
@@ -448,16 +448,16 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseDocumentProjectMapping_EnterpriseDocuments", "EnterpriseDocumentProjectMapping")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseDocumentProjectMapping_EnterpriseDocuments", "EnterpriseDocumentProjectMapping")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<EnterpriseDocumentProjectMapping> EnterpriseDocumentProjectMapping
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EnterpriseDocumentProjectMapping> EnterpriseDocumentProjectMapping
         {
             get
             {
                 // GetRelatedCollection creates the collection on first access. This getter
                 // therefore does not return null, and a new document starts with an empty set of
                 // project mappings.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EnterpriseDocumentProjectMapping>("DMBaseModel4SqlServer.FK_EnterpriseDocumentProjectMapping_EnterpriseDocuments", "EnterpriseDocumentProjectMapping");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EnterpriseDocumentProjectMapping>("DMBaseModel4SqlServer.FK_EnterpriseDocumentProjectMapping_EnterpriseDocuments", "EnterpriseDocumentProjectMapping");
             }
             set
             {
@@ -466,7 +466,7 @@ namespace DMCommon4SqlServer
                 // InitializeRelatedCollection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EnterpriseDocumentProjectMapping>("DMBaseModel4SqlServer.FK_EnterpriseDocumentProjectMapping_EnterpriseDocuments", "EnterpriseDocumentProjectMapping", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EnterpriseDocumentProjectMapping>("DMBaseModel4SqlServer.FK_EnterpriseDocumentProjectMapping_EnterpriseDocuments", "EnterpriseDocumentProjectMapping", value);
                 }
             }
         }
@@ -476,7 +476,7 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseDocuments_EnterpriseInfo", "EnterpriseInfo")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseDocuments_EnterpriseInfo", "EnterpriseInfo")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public EnterpriseInfo EnterpriseInfo
         {
@@ -484,13 +484,13 @@ namespace DMCommon4SqlServer
             {
                 // This is the owning company. EnterpriseID is a string, unlike the other ids on
                 // this entity, which are ints.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseInfo>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseInfo", "EnterpriseInfo").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseInfo>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseInfo", "EnterpriseInfo").Value;
             }
             // Assigning null removes the link to the company. EnterpriseID is not touched by this
             // setter.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseInfo>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseInfo", "EnterpriseInfo").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseInfo>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseInfo", "EnterpriseInfo").Value = value;
             }
         }
         /// <summary>
@@ -498,14 +498,14 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<EnterpriseInfo> EnterpriseInfoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<EnterpriseInfo> EnterpriseInfoReference
         {
             get
             {
                 // The Reference property exposes the EntityReference itself, for loading or
                 // inspecting the relationship when the company entity is not needed. It is hidden
                 // from designers by Browsable(false).
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseInfo>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseInfo", "EnterpriseInfo");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseInfo>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseInfo", "EnterpriseInfo");
             }
             set
             {
@@ -513,7 +513,7 @@ namespace DMCommon4SqlServer
                 // a document without a company keeps the current reference.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EnterpriseInfo>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseInfo", "EnterpriseInfo", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EnterpriseInfo>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseInfo", "EnterpriseInfo", value);
                 }
             }
         }
@@ -523,7 +523,7 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseDocuments_EnterpriseUserExtension", "EnterpriseUserExtension")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseDocuments_EnterpriseUserExtension", "EnterpriseUserExtension")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public EnterpriseUserExtension EnterpriseUserExtension
         {
@@ -531,11 +531,11 @@ namespace DMCommon4SqlServer
             {
                 // This relationship is named after the user extension. UploadUser is a separate
                 // int with its own setter.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserExtension>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserExtension", "EnterpriseUserExtension").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserExtension>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserExtension", "EnterpriseUserExtension").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserExtension>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserExtension", "EnterpriseUserExtension").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserExtension>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserExtension", "EnterpriseUserExtension").Value = value;
             }
         }
         /// <summary>
@@ -543,17 +543,17 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<EnterpriseUserExtension> EnterpriseUserExtensionReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<EnterpriseUserExtension> EnterpriseUserExtensionReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserExtension>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserExtension", "EnterpriseUserExtension");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserExtension>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserExtension", "EnterpriseUserExtension");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EnterpriseUserExtension>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserExtension", "EnterpriseUserExtension", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EnterpriseUserExtension>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserExtension", "EnterpriseUserExtension", value);
                 }
             }
         }
@@ -563,7 +563,7 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseDocuments_EnterpriseUserGrade", "EnterpriseUserGrade")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseDocuments_EnterpriseUserGrade", "EnterpriseUserGrade")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public EnterpriseUserGrade EnterpriseUserGrade
         {
@@ -571,11 +571,11 @@ namespace DMCommon4SqlServer
             {
                 // This is the grade relationship. GradeID is set through its own property, and
                 // this getter does not read it.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserGrade>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserGrade", "EnterpriseUserGrade").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserGrade>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserGrade", "EnterpriseUserGrade").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserGrade>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserGrade", "EnterpriseUserGrade").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserGrade>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserGrade", "EnterpriseUserGrade").Value = value;
             }
         }
         /// <summary>
@@ -583,17 +583,17 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<EnterpriseUserGrade> EnterpriseUserGradeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<EnterpriseUserGrade> EnterpriseUserGradeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserGrade>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserGrade", "EnterpriseUserGrade");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserGrade>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserGrade", "EnterpriseUserGrade");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EnterpriseUserGrade>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserGrade", "EnterpriseUserGrade", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EnterpriseUserGrade>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserGrade", "EnterpriseUserGrade", value);
                 }
             }
         }
@@ -603,7 +603,7 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseDocuments_EnterpriseUserSpecialty", "EnterpriseUserSpecialty")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseDocuments_EnterpriseUserSpecialty", "EnterpriseUserSpecialty")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public EnterpriseUserSpecialty EnterpriseUserSpecialty
         {
@@ -612,11 +612,11 @@ namespace DMCommon4SqlServer
                 // The relationship uses the spelling EnterpriseUserSpecialty, while the scalar is
                 // SpaecialtyID. Code that matches them by name must use each spelling as it
                 // stands.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserSpecialty>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserSpecialty", "EnterpriseUserSpecialty").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserSpecialty>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserSpecialty", "EnterpriseUserSpecialty").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserSpecialty>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserSpecialty", "EnterpriseUserSpecialty").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserSpecialty>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserSpecialty", "EnterpriseUserSpecialty").Value = value;
             }
         }
         /// <summary>
@@ -624,17 +624,17 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<EnterpriseUserSpecialty> EnterpriseUserSpecialtyReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<EnterpriseUserSpecialty> EnterpriseUserSpecialtyReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserSpecialty>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserSpecialty", "EnterpriseUserSpecialty");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EnterpriseUserSpecialty>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserSpecialty", "EnterpriseUserSpecialty");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EnterpriseUserSpecialty>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserSpecialty", "EnterpriseUserSpecialty", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EnterpriseUserSpecialty>("DMBaseModel4SqlServer.FK_EnterpriseDocuments_EnterpriseUserSpecialty", "EnterpriseUserSpecialty", value);
                 }
             }
         }
@@ -644,22 +644,22 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterprisePush_EnterpriseDocuments", "EnterprisePush")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterprisePush_EnterpriseDocuments", "EnterprisePush")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<EnterprisePush> EnterprisePush
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EnterprisePush> EnterprisePush
         {
             get
             {
                 // Push notices are the many side of this relationship. The getter returns the same
                 // live collection each time, so adding to it adds a relationship for the context
                 // to save.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EnterprisePush>("DMBaseModel4SqlServer.FK_EnterprisePush_EnterpriseDocuments", "EnterprisePush");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EnterprisePush>("DMBaseModel4SqlServer.FK_EnterprisePush_EnterpriseDocuments", "EnterprisePush");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EnterprisePush>("DMBaseModel4SqlServer.FK_EnterprisePush_EnterpriseDocuments", "EnterprisePush", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EnterprisePush>("DMBaseModel4SqlServer.FK_EnterprisePush_EnterpriseDocuments", "EnterprisePush", value);
                 }
             }
         }
@@ -669,21 +669,21 @@ namespace DMCommon4SqlServer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseShare_EnterpriseDocuments", "EnterpriseShare")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DMBaseModel4SqlServer", "FK_EnterpriseShare_EnterpriseDocuments", "EnterpriseShare")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<EnterpriseShare> EnterpriseShare
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EnterpriseShare> EnterpriseShare
         {
             get
             {
                 // Shares follow the same pattern as the push notices. The collection is created on
                 // first access and is never null.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EnterpriseShare>("DMBaseModel4SqlServer.FK_EnterpriseShare_EnterpriseDocuments", "EnterpriseShare");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<EnterpriseShare>("DMBaseModel4SqlServer.FK_EnterpriseShare_EnterpriseDocuments", "EnterpriseShare");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EnterpriseShare>("DMBaseModel4SqlServer.FK_EnterpriseShare_EnterpriseDocuments", "EnterpriseShare", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<EnterpriseShare>("DMBaseModel4SqlServer.FK_EnterpriseShare_EnterpriseDocuments", "EnterpriseShare", value);
                 }
             }
         }

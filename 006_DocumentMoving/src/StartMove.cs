@@ -7,7 +7,7 @@ using DMCommon4SqlLite;
 using System.IO;
 using DocumentManagerCommon;
 using System.Configuration;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Data;
 using System.Threading;
 using System.Runtime.InteropServices;

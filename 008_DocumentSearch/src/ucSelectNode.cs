@@ -1,7 +1,7 @@
 using DMCommon4SqlLite;
 using DocumentManagerCommon;
 using System;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Windows.Forms;
 

@@ -6,7 +6,7 @@ using DotNetSkin;
 using DocumentManagerCommon;
 using DMCommon4SqlLite;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Drawing;
 using System.IO;
 

@@ -98,7 +98,7 @@ namespace UserFolderManagement
         }
 
         //构造treeview的节点树        
-        private void Add_tree(System.Data.Objects.ObjectSet<UserFolder> objects, long pid, TreeNode pnode)
+        private void Add_tree(System.Data.Entity.Core.Objects.ObjectSet<UserFolder> objects, long pid, TreeNode pnode)
         {
 
             var levelTreeNodes = objects.Where(f => f.ParentID == pid).ToList();
