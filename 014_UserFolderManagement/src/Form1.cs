@@ -9,6 +9,7 @@ using System.Data;
 using System.Data.Entity.Core.Objects;
 using System.Drawing;
 using System.IO;
+using DocumentSearch;
 
 namespace UserFolderManagement
 {
@@ -764,7 +765,7 @@ namespace UserFolderManagement
                 // Only the folder part of the chosen name is used, and each file keeps its own
                 // name there. Only files directly in the selected topic are copied, whatever
                 // IsShowChilds says.
-                fileType = fileType2.Substring(0, fileType2.LastIndexOf("\\"));
+                fileType = fileType2.Substring(0, fileType2.LastIndexOf(Path.DirectorySeparatorChar));
                 List<UserDocuments> files = null;
                 files = ListFiles(context.UserFolder, SelectNodeID);
                 foreach (var item in files)
