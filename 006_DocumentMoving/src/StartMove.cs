@@ -556,7 +556,7 @@ namespace DocumentMoving
                                         // The trailing separator is trimmed so the source
                                         // directory compares with the DirectoryInfo.FullName keys
                                         // filled in at 462.
-                                        if (!folderIdDic.ContainsKey(directory.FullName.Trim('\\')))
+                                        if (!folderIdDic.ContainsKey(directory.FullName.TrimEnd(Path.DirectorySeparatorChar)))
                                         {
                                             // A single shared "非基本目录" folder is created on first
                                             // need in each run. It holds every document whose
@@ -589,11 +589,11 @@ namespace DocumentMoving
                                         }
                                         else
                                         {
-                                            int r = context.ExecuteStoreCommand("insert or ignore into DocumentFolderMapping(DocumentId,FolderId) values({0},{1})", document.DocumentID, folderIdDic[directory.FullName.Trim('\\')]);
+                                            int r = context.ExecuteStoreCommand("insert or ignore into DocumentFolderMapping(DocumentId,FolderId) values({0},{1})", document.DocumentID, folderIdDic[directory.FullName.TrimEnd(Path.DirectorySeparatorChar)]);
 
                                             if (r <= 0)
                                             {
-                                                System.Console.WriteLine("Failed to insert DocumentFolderMapping: " + document.DocumentID + "," + folderIdDic[directory.FullName.Trim('\\')]);
+                                                System.Console.WriteLine("Failed to insert DocumentFolderMapping: " + document.DocumentID + "," + folderIdDic[directory.FullName.TrimEnd(Path.DirectorySeparatorChar)]);
                                             }
                                         }
 
