@@ -264,8 +264,8 @@ namespace DocumentImport
                             {
                                 item.DocSize = docsize;
                             }
-                            item.CreateDate = (DateTime)dataGridFileInfo.Rows[i].Cells[4].Value;
-                            item.ModifyDate = (DateTime)dataGridFileInfo.Rows[i].Cells[5].Value;
+                            item.CreateDate = (DateTime)dataGridFileInfo.Rows[i].Cells[5].Value;
+                            item.ModifyDate = (DateTime)dataGridFileInfo.Rows[i].Cells[4].Value;
                             item.DocPath = dataGridFileInfo.Rows[i].Cells[6].Value.ToString();
                             long typeid;
                             if (long.TryParse(dataGridFileInfo.Rows[i].Cells[7].Value.ToString(), out typeid))
@@ -419,7 +419,7 @@ namespace DocumentImport
                     string machinecode = Utilities.GetMacAddress();
                     foreach (string strpath in folderPath)
                     {
-                        string[] subpath = strpath.Split('\\');
+                        string[] subpath = strpath.Split(Path.DirectorySeparatorChar);
 
                         string totalpath = subpath[0];
 
@@ -433,7 +433,7 @@ namespace DocumentImport
                             {
                                 osfloder.FolderName = subpath[0];
                                 osfloder.ParentID = 0;
-                                osfloder.FolderPath = subpath[0] + "\\";
+                                osfloder.FolderPath = subpath[0] + Path.DirectorySeparatorChar;
                                 osfloder.MachineCode = machinecode;
                             }
                             else
@@ -443,9 +443,9 @@ namespace DocumentImport
                                 // after SaveChanges assigns FolderID. The pass after the save
                                 // links them.
                                 osfloder.ParentID = 0;
-                                osfloder.FolderPath = totalpath + "\\" + subpath[i] + "\\";
+                                osfloder.FolderPath = totalpath + Path.DirectorySeparatorChar + subpath[i] + Path.DirectorySeparatorChar;
                                 osfloder.MachineCode = machinecode;
-                                totalpath = totalpath + "\\" + subpath[i];
+                                totalpath = totalpath + Path.DirectorySeparatorChar + subpath[i];
                             }
 
                             OSFolderEntity item = new OSFolderEntity();
@@ -477,7 +477,7 @@ namespace DocumentImport
                             // child name and a backslash. Example: the child "C:\A\" named "A"
                             // finds the parent "C:\". Drive roots find no parent and keep ParentID
                             // 0.
-                            DMCommon4SqlLite.OSFolder parentfolder = folderList.Where(w => itemfolder.FolderPath == w.FolderPath + itemfolder.FolderName + "\\").FirstOrDefault();
+                            DMCommon4SqlLite.OSFolder parentfolder = folderList.Where(w => itemfolder.FolderPath == w.FolderPath + itemfolder.FolderName + Path.DirectorySeparatorChar).FirstOrDefault();
 
                             if (parentfolder != null)
                                 itemfolder.ParentID = parentfolder.FolderID;

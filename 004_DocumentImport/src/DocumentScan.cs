@@ -455,7 +455,7 @@ namespace DocumentImport
                         {
                             // This keeps the folder with its trailing backslash: "D:\docs\a.pdf"
                             // gives "D:\docs\".
-                            string fplast = fileinfo.FullName.Substring(0, fileinfo.FullName.LastIndexOf('\\') + 1);
+                            string fplast = fileinfo.FullName.Substring(0, fileinfo.FullName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                             UserDocument ud = new UserDocument();
                             ud.FileName = fileinfo.Name;
                             ud.FileSize = len;
