@@ -6,6 +6,8 @@ using DotNetSkin;
 using System.IO;
 using DMCommon4SqlLite;
 using DMCommon4SqlServer;
+using UserInfo = DMCommon4SqlLite.UserInfo;
+using ContacterList = DMCommon4SqlLite.ContacterList;
 using Configuration = System.Configuration.Configuration;
 using ConfigurationManager=System.Configuration.ConfigurationManager;
 using System.Diagnostics;
