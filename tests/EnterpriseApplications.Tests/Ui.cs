@@ -24,7 +24,7 @@ namespace EnterpriseApplications.Tests
 
         public static object Call(object target, string name, params object[] args)
         {
-            return target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(target, args);
+            return target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public).Invoke(target, args);
         }
 
         public static List<string> MessageBoxes(Action action, DialogResult answer = DialogResult.OK)

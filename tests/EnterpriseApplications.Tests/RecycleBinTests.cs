@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DocumentRecycleBin;
+using Xunit;
+
+namespace EnterpriseApplications.Tests
+{
+    public class RecycleBinTests
+    {
+        private static void Seed(TestDatabase db)
+        {
+            foreach (var name in new[] { "a.txt", "b.txt", "c.txt" })
+            {
+                db.File4(name);
+                db.Execute("insert into UserDocuments(DocName,DocPath,DocSize,ModifyDate,CreateDate,Flag,TypeID,MachineCode,IsUpload) values ('" + name + "','" + db.Folder + "/',1,'2026-12-01','2026-12-01'," + (name == "c.txt" ? 0 : 99) + ",6,'m',0)");
+            }
+        }
+
+        private static ExpandCheckBox Box(Form form, long id)
+        {
+            return Ui.Find<ExpandCheckBox>(form, "chk" + id);
+        }
+
+        [SkippableFact]
+        public void ListsTheFlaggedDocumentsAndRestoresOnlyTheTickedOne()
+        {
+            using (var db = new TestDatabase())
+            {
+                Seed(db);
+                using (var form = new Form1())
+                {
+                    form.Show();
+                    Assert.Equal(new[] { "a.txt", "b.txt" }, form.Controls.Find("flpDocLabGroup", true).Single().Controls.Cast<Control>().Select(c => c.Text).ToArray());
+                    Box(form, 1).Checked = true;
+                    Ui.Find<Button>(form, "btnRevert").PerformClick();
+                    Assert.Equal("0,99,0", string.Join(",", Enumerable.Range(1, 3).Select(i => db.Scalar("select Flag from UserDocuments where DocumentID=" + i))));
+                    Assert.Single(Ui.MessageBoxes(() => Ui.Find<Button>(form, "btnRevert").PerformClick()));
+                }
+            }
+        }
+
+        [SkippableFact]
+        public void DeleteRemovesTheTickedRowAndFileAndEmptyingClearsTheRest()
+        {
+            using (var db = new TestDatabase())
+            {
+                Seed(db);
+                using (var form = new Form1())
+                {
+                    form.Show();
+                    Box(form, 2).Checked = true;
+                    Ui.MessageBoxes(() => Ui.Find<Button>(form, "btnDelete").PerformClick(), DialogResult.Yes);
+                    Assert.Equal(2, db.Count("select count(*) from UserDocuments"));
+                    Assert.False(File.Exists(Path.Combine(db.Folder, "b.txt")));
+                    Assert.True(File.Exists(Path.Combine(db.Folder, "a.txt")));
+
+                    Ui.MessageBoxes(() => Ui.Call(form, "lnklblAllRecy_LinkClicked", null, null), DialogResult.Yes);
+                    Assert.Equal(0, db.Count("select count(*) from UserDocuments where Flag=99"));
+                    Assert.False(File.Exists(Path.Combine(db.Folder, "a.txt")));
+                    Assert.Contains("暂无文件清空", Ui.MessageBoxes(() => Ui.Call(form, "lnklblAllRecy_LinkClicked", null, null)));
+                }
+            }
+        }
+    }
+}
