@@ -47,9 +47,5 @@ namespace DSOFile
                 throw new NotSupportedException("无法读取文档摘要属性：" + sfilename, ex);
             }
         }
-
-        public void Close(bool saveBeforeClose = false)
-        {
-        }
     }
 }

@@ -17,11 +17,6 @@ namespace EnterpriseApplications.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        public static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(target);
-        }
-
         public static object Call(object target, string name, params object[] args)
         {
             return target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public).Invoke(target, args);
