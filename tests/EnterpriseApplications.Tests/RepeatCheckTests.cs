@@ -1,4 +1,9 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
+using DevExpress.XtraEditors.Controls;
+using DMCommon4SqlLite;
 using System.Windows.Forms;
 using RepeatDocumentCheck;
 using Xunit;
@@ -27,6 +32,35 @@ namespace EnterpriseApplications.Tests
                     Ui.Call(board, "FakeDeleteFile", new System.Collections.Generic.List<long> { 2 });
                 }
                 Assert.Equal("2", string.Join(",", new[] { db.Scalar("select group_concat(DocumentID) from UserDocuments where Flag=99") }));
+            }
+        }
+
+        [SkippableFact]
+        public void ExternalBoardMatchesItsListAgainstTheDatabaseAndDeletesFromTheListOnly()
+        {
+            using (var db = new TestDatabase())
+            {
+                db.Execute("insert into UserDocuments(DocName,DocPath,DocSize,ModifyDate,CreateDate,Flag,TypeID,MachineCode,IsUpload) values " +
+                    "('report (2).docx','/x/',5,'2026-12-01','2026-12-01',0,4,'m',0),('other.txt','/x/',5,'2026-12-01','2026-12-01',0,6,'m',0)," +
+                    "('report.docx','/ext/',5,'2026-12-01','2026-12-01',0,4,'m',0)");
+                var xml = db.File4("list.xml");
+                using (var stream = File.Create(xml))
+                    new XmlSerializer(typeof(List<UserDocuments>)).Serialize(stream, new List<UserDocuments>
+                    {
+                        new UserDocuments { DocumentID = 1, DocName = "report.docx", DocPath = "/ext/", DocSize = 5 },
+                        new UserDocuments { DocumentID = 7, DocName = "x.pdf", DocPath = "/ext/", DocSize = 9 }
+                    });
+                using (var board = new ExternalRepeatCheckBoard(xml))
+                {
+                    board.Show();
+                    var list = Ui.Find<CheckedListBox>(board, "clbDocuments");
+                    Ui.Find<Button>(board, "btnDuplicate").PerformClick();
+                    Assert.Equal("report (2).docx", ((UserDocuments)((CheckedListBoxItem)list.Items.Cast<object>().Single()).Value).DocName);
+                    list.SetItemChecked(0, true);
+                    Ui.Find<Button>(board, "btnDelete").PerformClick();
+                    Assert.Empty(list.Items);
+                }
+                Assert.Equal(0, db.Count("select count(*) from UserDocuments where Flag=99"));
             }
         }
     }
