@@ -368,7 +368,9 @@ namespace DocumentImport
 
             Process.Start(ConfigurationManager.AppSettings["userFolderManagement"]);
             // Binding an empty list first makes the grid drop its old rows before the shortened
-            // list is bound again.
+            // list is bound again. A fresh binding context drops the list's old position, which can
+            // point past the shortened list.
+            dataGridFileInfo.BindingContext = new BindingContext();
             dataGridFileInfo.DataSource = new List<UserDocument>();
             dataGridFileInfo.DataSource = listUserDocument;
 

@@ -29,7 +29,7 @@ namespace DSOFile
         {
             try
             {
-                using (var package = Package.Open(sfilename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (var package = Package.Open(sfilename, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
                     var core = package.PackageProperties;
                     SummaryProperties = new SummaryProperties
