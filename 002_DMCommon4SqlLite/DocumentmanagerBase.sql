@@ -40,7 +40,7 @@ CREATE TABLE "SystemDocumentType" (
   "TypeIcon" TEXT
 );
 CREATE TABLE "SystemConfiguration" (
-  "ConfigurationKey" TEXT PRIMARY KEY,
+  "ConfigurationKey" TEXT PRIMARY KEY COLLATE NOCASE,
   "ConfigurationValue" TEXT
 );
 CREATE TABLE "UnscanFolder" (
@@ -112,6 +112,9 @@ CREATE TABLE "DocumentOSFolderMapping1" (
   "FolderID" INTEGER NOT NULL,
   PRIMARY KEY ("DocumentID", "FolderID")
 );
+-- A removed folder takes its document mappings with it (the programs rebuild the folder tables).
+CREATE TRIGGER "UserFolderDeleted" AFTER DELETE ON "UserFolder" BEGIN DELETE FROM "DocumentFolderMapping" WHERE "FolderID" = old."FolderID"; END;
+CREATE TRIGGER "OSFolderDeleted" AFTER DELETE ON "OSFolder" BEGIN DELETE FROM "DocumentOSFolderMapping1" WHERE "FolderID" = old."FolderID"; END;
 INSERT INTO "SystemConfiguration" VALUES ('IsShowChilds', '0');
 INSERT INTO "SystemConfiguration" VALUES ('IsMoved', '0');
 INSERT INTO "SystemConfiguration" VALUES ('ManageFolder', '');

@@ -1,4 +1,3 @@
-using System.Configuration;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -14,26 +13,22 @@ namespace EnterpriseApplications.Tests
         {
             var folder = Path.Combine(Path.GetTempPath(), "ea-tests-mainboard");
             Directory.CreateDirectory(folder);
-            var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            var settings = config.AppSettings.Settings;
             foreach (var key in new[] { "SystemRecommend", "systemFolderManagement", "documentMove" })
             {
                 var script = Path.Combine(folder, key + ".sh");
                 File.WriteAllText(script, "#!/bin/sh\ntouch \"$0.started\"\n");
                 File.Delete(script + ".started");
                 System.Diagnostics.Process.Start("chmod", "+x " + script).WaitForExit();
-                foreach (var setting in new[] { key, key + "Process" }) settings.Remove(setting);
-                settings.Add(key, script);
-                settings.Add(key + "Process", "ea-tests-none");
             }
-            config.Save();
-            ConfigurationManager.RefreshSection("appSettings");
+            var current = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(folder);
             using (var form = new MoreModules())
             {
                 form.Show();
                 foreach (var button in new[] { "btnRecommend", "btn_SystemFolderManagemnt", "btn_DocumentMove" })
                     Ui.Find<Button>(form, button).PerformClick();
             }
+            Directory.SetCurrentDirectory(current);
             foreach (var key in new[] { "SystemRecommend", "systemFolderManagement", "documentMove" })
             {
                 var started = Path.Combine(folder, key + ".sh.started");
