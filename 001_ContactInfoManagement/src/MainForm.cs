@@ -212,7 +212,7 @@ namespace ContactInfoManagement
                                     // the contact key.
                                     var deleteContacter =
                                         model.ContacterList.FirstOrDefault(
-                                            c => c.EMail == (row.DataBoundItem as ContacterList).EMail);
+                                            c => c.EMail == contacter.EMail);
                                     if (deleteContacter != null)
                                     {
                                         model.DeleteObject(deleteContacter);

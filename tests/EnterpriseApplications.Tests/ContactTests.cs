@@ -1,5 +1,10 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using netDumbster.smtp;
 using System.Windows.Forms;
 using ContactInfoManagement;
 using DMCommon4SqlLite;
@@ -46,6 +51,116 @@ namespace EnterpriseApplications.Tests
                 }
                 Assert.Equal("hello", db.Scalar("select MessageContent from Messages where MessageType=2"));
                 Assert.Equal(0, db.Count("select count(*) from Messages", "DMBaseServer.db"));
+            }
+        }
+
+        private static TestDatabase Contacts()
+        {
+            var db = new TestDatabase();
+            db.Execute("insert into UserInfo values ('" + DocumentManagerCommon.Utilities.GetMacAddress() + "','me@example.com','localhost','pw')");
+            db.Execute("insert into ContacterList values ('friend@example.com','朋友','138','甲公司'),('broken','坏地址','139','乙公司')");
+            return db;
+        }
+
+        private static DataGridView Grid(MainForm form)
+        {
+            return Ui.Find<DataGridView>(form, "gv_contactInfoList");
+        }
+
+        private static void Select(MainForm form, string email)
+        {
+            var row = Grid(form).Rows.Cast<DataGridViewRow>().Single(r => ((ContacterList)r.DataBoundItem).EMail == email);
+            Grid(form).CurrentCell = row.Cells[1];
+            row.Selected = true;
+        }
+
+        [SkippableFact]
+        public void RecommendationMailReachesTheServerAndFailedRowsStayTicked()
+        {
+            using (var db = Contacts())
+            using (var server = SimpleSmtpServer.Start(2526))
+            using (var form = new MainForm())
+            {
+                form.Show();
+                foreach (DataGridViewRow row in Grid(form).Rows)
+                {
+                    row.Cells["Column3"].Value = "true";
+                    ((DataGridViewCheckBoxCell)row.Cells["Column3"]).EditingCellFormattedValue = true;
+                }
+                Assert.Equal(new[] { "推荐邮件发送失败（仍是勾选状态表示失败的邮件）" }, Ui.MessageBoxes(() => Ui.Find<Button>(form, "btn_recommand").PerformClick()));
+                var mail = server.ReceivedEmail.Single();
+                Assert.Equal("推荐一个好用的文档管理软件", mail.Subject);
+                Assert.Equal("me@example.com", mail.FromAddress.Address);
+                Assert.Equal("friend@example.com", mail.ToAddresses.Single().Address);
+                Assert.Contains("推荐给你", mail.MessageParts[0].BodyData);
+                Assert.Equal(new[] { "False", "true" }, Grid(form).Rows.Cast<DataGridViewRow>().OrderBy(r => ((ContacterList)r.DataBoundItem).EMail != "friend@example.com")
+                    .Select(r => Convert.ToString(r.Cells["Column3"].Value)));
+            }
+        }
+
+        [SkippableFact]
+        public void ContextMenuShowsRecordsAndMessagesAndDeletesImportsAndExportsContacts()
+        {
+            using (var db = Contacts())
+            using (var form = new MainForm())
+            {
+                db.Execute("insert into FileTransferLog(LogDate,TransferType,DocumentName,DocumentPath) values ('2026-12-01',1,'a.docx','/x/')");
+                db.Execute("insert into Messages(MessageDate,ContacterID,MessageContent,MessageType) values ('2026-12-01 10:00:00','friend@example.com','旧消息',2)");
+                form.Show();
+                Ui.Call(form, "item_Transfer_Click", null, EventArgs.Empty);
+                var transfer = Application.OpenForms.OfType<TransferRecord>().Single();
+                Assert.Equal(1, Ui.Find<DataGridView>(transfer, "gvTransferLog").Rows.Count);
+                transfer.Close();
+
+                Select(form, "friend@example.com");
+                Ui.Call(form, "item_ViewContactInfo_Click", null, EventArgs.Empty);
+                var view = Application.OpenForms.OfType<ViewContacter>().Single();
+                Assert.Equal(new[] { "朋友", "friend@example.com", "138", "甲公司" }, Enumerable.Range(0, 4).Select(i => Ui.Find<TextBox>(view, "txt" + i).Text));
+                view.Close();
+
+                Ui.Call(form, "item_guestbook_Click", null, EventArgs.Empty);
+                var messages = Application.OpenForms.OfType<ViewMessage>().Single();
+                Ui.Find<TextBox>(messages, "txt_MessageContext").Text = "新消息";
+                Ui.Find<Button>(messages, "btn_Send").PerformClick();
+                var history = Ui.Find<RichTextBox>(messages, "rtxt_MessageContext").Text;
+                Assert.True(history.IndexOf("新消息") < history.IndexOf("旧消息") && history.StartsWith("我"));
+                Assert.Equal("新消息", db.Scalar("select MessageContent from Messages where MessageType=1 and ContacterID='friend@example.com'", "DMBaseServer.db"));
+                messages.Close();
+
+                var exported = Path.Combine(db.Folder, "contacts.xml");
+                Assert.Equal(new[] { "导出成功" }, Ui.MessageBoxes(() => Ui.FileDialog((FileDialog)form.GetType().GetField("saveFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form), exported,
+                    () => Ui.Call(form, "item_ExportContactInfo_Click", null, EventArgs.Empty))));
+                db.Execute("update ContacterList set ContacterName='改名', Company='丙公司'");
+                Assert.Equal(new[] { "导入成功" }, Ui.MessageBoxes(() => Ui.FileDialog((FileDialog)form.GetType().GetField("openFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form), exported,
+                    () => Ui.Call(form, "item_ImportContactInfo_Click", null, EventArgs.Empty))));
+                Assert.Equal("坏地址:乙公司|朋友:甲公司", db.Scalar("select group_concat(ContacterName||':'||Company,'|') from (select * from ContacterList order by EMail)"));
+
+                Select(form, "broken");
+                Assert.Equal(new[] { "确定要删除选中的联系人吗？", "删除成功" }, Ui.MessageBoxes(() => Ui.Call(form, "item_DeleteContactInfo_Click", null, EventArgs.Empty), DialogResult.Yes));
+                Assert.Equal("friend@example.com", db.Scalar("select group_concat(EMail) from ContacterList"));
+                Assert.Equal(1, Grid(form).Rows.Count);
+            }
+        }
+
+        [SkippableFact]
+        public void MailRecordStartsTheMailProgramForTheContact()
+        {
+            using (Contacts())
+            using (var form = new MainForm())
+            {
+                form.Show();
+                Select(form, "friend@example.com");
+                var current = Directory.GetCurrentDirectory();
+                Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+                Ui.Call(form, "item_EmailRecord_Click", null, EventArgs.Empty);
+                Directory.SetCurrentDirectory(current);
+                // Mono names every managed process after the runtime, so the mail program is found by its command line.
+                Func<Process, string> commandLine = p => { try { return File.ReadAllText("/proc/" + p.Id + "/cmdline"); } catch (IOException) { return ""; } };
+                Process mail = null;
+                for (var i = 0; i < 50 && mail == null; i++, Thread.Sleep(100)) mail = Process.GetProcesses().FirstOrDefault(p => commandLine(p).Contains("EmailSystem.exe"));
+                Assert.NotNull(mail);
+                Assert.Contains("EmailSystem.exe\0friend@example.com", commandLine(mail));
+                mail.Kill();
             }
         }
     }

@@ -48,5 +48,32 @@ namespace EnterpriseApplications.Tests
             }
             return texts;
         }
+
+        /// <summary>
+        /// Runs an action that opens the given file dialog, and answers the dialog with a path
+        /// (through the controls of Mono's dialog window).
+        /// </summary>
+        public static void FileDialog(FileDialog dialog, string path, Action action)
+        {
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                var window = (Form)typeof(FileDialog).GetField("form", flags).GetValue(dialog);
+                if (window == null || !window.Visible) return;
+                timer.Stop();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
     }
 }
