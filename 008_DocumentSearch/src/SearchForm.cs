@@ -512,10 +512,10 @@ namespace DocumentSearch
         /// <param name="e"></param>
         private void dgvList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == colAuditLog.Index)
             {
                 string FullName = System.IO.Path.GetFullPath(dgvList.Rows[e.RowIndex].Cells["colFilePath"].Value.ToString() 
-                    + "\\" + dgvList.Rows[e.RowIndex].Cells["colFileName"].Value.ToString());
+                    + Path.DirectorySeparatorChar + dgvList.Rows[e.RowIndex].Cells["colFileName"].Value.ToString());
 
                 new ViewLogForm(FullName) { Owner = this }.ShowDialog();
             }

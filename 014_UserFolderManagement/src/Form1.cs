@@ -673,7 +673,7 @@ namespace UserFolderManagement
 
         private void dgvDocument_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0)//查看文件的修改日志
+            if (e.ColumnIndex == Column6.Index)//查看文件的修改日志
             {
                 string filePath = Path.GetFullPath(dgvDocument.Rows[e.RowIndex].Cells[colDocPath.Name].Value.ToString());
                 //创建子窗口

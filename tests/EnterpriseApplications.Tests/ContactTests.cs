@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using netDumbster.smtp;
 using System.Windows.Forms;
@@ -128,10 +127,10 @@ namespace EnterpriseApplications.Tests
                 messages.Close();
 
                 var exported = Path.Combine(db.Folder, "contacts.xml");
-                Assert.Equal(new[] { "导出成功" }, Ui.MessageBoxes(() => Ui.FileDialog((FileDialog)form.GetType().GetField("saveFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form), exported,
+                Assert.Equal(new[] { "导出成功" }, Ui.MessageBoxes(() => Ui.FileDialog(exported,
                     () => Ui.Call(form, "item_ExportContactInfo_Click", null, EventArgs.Empty))));
                 db.Execute("update ContacterList set ContacterName='改名', Company='丙公司'");
-                Assert.Equal(new[] { "导入成功" }, Ui.MessageBoxes(() => Ui.FileDialog((FileDialog)form.GetType().GetField("openFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form), exported,
+                Assert.Equal(new[] { "导入成功" }, Ui.MessageBoxes(() => Ui.FileDialog(exported,
                     () => Ui.Call(form, "item_ImportContactInfo_Click", null, EventArgs.Empty))));
                 Assert.Equal("坏地址:乙公司|朋友:甲公司", db.Scalar("select group_concat(ContacterName||':'||Company,'|') from (select * from ContacterList order by EMail)"));
 

@@ -50,20 +50,46 @@ namespace EnterpriseApplications.Tests
         }
 
         /// <summary>
-        /// Runs an action that opens the given file dialog, and answers the dialog with a path
-        /// (through the controls of Mono's dialog window).
+        /// Runs an action that opens a file dialog, and answers the dialog with a path (through the
+        /// controls of Mono's dialog window).
         /// </summary>
-        public static void FileDialog(FileDialog dialog, string path, Action action)
+        public static void FileDialog(string path, Action action)
         {
             var flags = BindingFlags.NonPublic | BindingFlags.Instance;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                var window = (Form)typeof(FileDialog).GetField("form", flags).GetValue(dialog);
-                if (window == null || !window.Visible) return;
+                var window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
+                if (window == null) return;
                 timer.Stop();
+                var dialog = window.GetType().GetField("owner", flags).GetValue(window);
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
                 ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Runs an action that opens a form of type T (often modal), and acts on that form once it
+        /// is shown.
+        /// </summary>
+        public static void Dialog<T>(Action action, Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                act(form);
             };
             timer.Start();
             try
