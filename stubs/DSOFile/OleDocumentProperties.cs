@@ -35,7 +35,12 @@ namespace DSOFile
         {
             try
             {
-                if (File.ReadAllBytes(sfilename).Take(8).SequenceEqual(new byte[] { 0xD0, 0xCF, 0x11, 0xE0, 0xA1, 0xB1, 0x1A, 0xE1 }))
+                var signature = new byte[8];
+                using (var file = File.OpenRead(sfilename))
+                {
+                    file.Read(signature, 0, signature.Length);
+                }
+                if (signature.SequenceEqual(new byte[] { 0xD0, 0xCF, 0x11, 0xE0, 0xA1, 0xB1, 0x1A, 0xE1 }))
                 {
                     using (var root = RootStorage.OpenRead(sfilename, StorageModeFlags.None))
                     {
