@@ -56,25 +56,12 @@ namespace EnterpriseApplications.Tests
         public static void FileDialog(string path, Action action)
         {
             var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
+            WhenShown(action, f => f.GetType().Name == "DialogForm", window =>
             {
-                var window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
-                if (window == null) return;
-                timer.Stop();
                 var dialog = window.GetType().GetField("owner", flags).GetValue(window);
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
                 ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
+            });
         }
 
         /// <summary>
@@ -83,10 +70,19 @@ namespace EnterpriseApplications.Tests
         /// </summary>
         public static void Dialog<T>(Action action, Action<T> act) where T : Form
         {
+            WhenShown(action, f => f is T, f => act((T)f));
+        }
+
+        /// <summary>
+        /// Runs an action, and acts once on the first shown form that matches; the timer stops
+        /// before acting, so forms the act opens are not matched again.
+        /// </summary>
+        private static void WhenShown(Action action, Func<Form, bool> match, Action<Form> act)
+        {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
                 if (form == null) return;
                 timer.Stop();
                 act(form);
