@@ -411,8 +411,8 @@ namespace DocumentImport
                 filelist = filelist.Distinct().ToList();
 
                 //系统盘的根目录
-                string[] temp = Environment.SystemDirectory.Split('\\');//C:\Windows\system32
-                string startMenuFolder = temp[0] + "\\";
+                string[] temp = Environment.SystemDirectory.Split(Path.DirectorySeparatorChar);//C:\Windows\system32
+                string startMenuFolder = temp[0] + Path.DirectorySeparatorChar;
 
                 // Types in group 1 are the ones the picture size limits apply to.
                 List<DocumentType> imageTypes = serchDocType.Where(p => p.GroupID == 1).ToList();
@@ -515,19 +515,19 @@ namespace DocumentImport
                     {
                         if (searchOpt == SearchOption.AllDirectories)
                         {
-                            // The query is lazy: subfolders are walked only when the caller
-                            // enumerates the result, which happens in ToList inside each drive
-                            // task.
-                            subfoldercouts = from dir in Directory.EnumerateDirectories(path)
-                                             from subdir in getEnumerateFiles(dir, searchPattern, searchOpt)
-                                             select subdir;
+                            // The walk is read here, inside the try, so an unreadable folder is
+                            // skipped. Links to folders are not followed: they can loop back.
+                            subfoldercouts = (from dir in Directory.EnumerateDirectories(path)
+                                              where (File.GetAttributes(dir) & FileAttributes.ReparsePoint) == 0
+                                              from subdir in getEnumerateFiles(dir, searchPattern, searchOpt)
+                                              select subdir).ToList();
                         }
 
                         // Every file is listed once and filtered by extension in memory, so one
                         // pass serves all suffixes. The set compares without regard to case.
-                        return subfoldercouts.Concat(from file in Directory.EnumerateFiles(path, "*")
-                                                     where searchPattern.Contains("*" + Path.GetExtension(file))
-                                                     select file);
+                        return subfoldercouts.Concat((from file in Directory.EnumerateFiles(path, "*")
+                                                      where searchPattern.Contains("*" + Path.GetExtension(file))
+                                                      select file).ToList());
 
                     }
                     // swallow DirectoryNotFoundException 

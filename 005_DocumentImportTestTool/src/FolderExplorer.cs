@@ -37,8 +37,8 @@ namespace DocumentImportTestTool
         }
 
         /// <summary>
-        /// The subfolder walk runs now, inside the try; each folder's files are read only when the
-        /// result is enumerated.
+        /// Each folder's files and subfolders are read now, inside the try; links to folders are
+        /// not followed, as they can loop back.
         /// </summary>
         private IEnumerable<string> InternalListFiles(string folder, string searchPattern)
         {
@@ -48,9 +48,10 @@ namespace DocumentImportTestTool
             try
             {
 
-                returnCollection = Directory.EnumerateFiles(folder, searchPattern);
+                returnCollection = Directory.EnumerateFiles(folder, searchPattern).ToList();
                 foreach (var subFolder in Directory.EnumerateDirectories(folder))
                 {
+                    if ((File.GetAttributes(subFolder) & FileAttributes.ReparsePoint) != 0) continue;
                     returnCollection = returnCollection.Concat(InternalListFiles(subFolder, searchPattern));
                 }
             }

@@ -40,21 +40,61 @@ namespace EnterpriseApplications.Tests
                         scan.Show();
                         var counts = Counts(scan);
                         Assert.Equal("2", counts[".txt"]);
-                        Assert.Equal("1", counts[".png"]);
+                        Assert.Null(counts[".png"]);
                         Assert.Null(counts[".jpg"]);
                         Assert.Null(counts[".pdf"]);
                     }
-                    Assert.Equal(3, ((List<UserDocument>)new XmlSerializer(typeof(List<UserDocument>)).Deserialize(new StringReader(File.ReadAllText(ScanXml)))).Count);
-                    db.Execute("update SystemConfiguration set ConfigurationValue='0' where ConfigurationKey='CommonPictureLimit'");
+                    Assert.Equal(2, ScannedFiles().Count);
+                    db.Execute("update SystemConfiguration set ConfigurationValue='0' where ConfigurationKey='SystemDiskPictureLimit'");
                     using (var scan = new DocumentScan(root))
                     {
                         scan.Show();
                         Assert.Equal("1", Counts(scan)[".jpg"]);
+                        Assert.Equal("1", Counts(scan)[".png"]);
                     }
                 }
                 finally
                 {
                     File.Delete(ScanXml);
+                }
+            }
+        }
+
+        private static List<UserDocument> ScannedFiles()
+        {
+            return (List<UserDocument>)new XmlSerializer(typeof(List<UserDocument>)).Deserialize(new StringReader(File.ReadAllText(ScanXml)));
+        }
+
+        private static void Run(string program, string arguments)
+        {
+            System.Diagnostics.Process.Start(program, arguments).WaitForExit();
+        }
+
+        [SkippableFact]
+        public void ScanAndTestToolSkipLinksToFoldersAndUnreadableFolders()
+        {
+            using (var db = new TestDatabase())
+            {
+                var docs = Path.Combine(db.Folder, "docs");
+                db.File4("docs/a.txt");
+                var locked = Path.GetDirectoryName(db.File4("docs/locked/b.txt"));
+                Run("ln", "-s \"" + docs + "\" \"" + docs + "/loop\"");
+                Run("chmod", "000 \"" + locked + "\"");
+                try
+                {
+                    using (var scan = new DocumentScan(docs + "/"))
+                        scan.Show();
+                    Assert.Contains("a.txt", ScannedFiles().Select(f => f.FileName));
+                    Assert.DoesNotContain(ScannedFiles(), f => f.FilePath.Contains("loop"));
+                    var listed = new FolderExplorer().ListFiles(docs, "*.txt").ToList();
+                    Assert.Contains(Path.Combine(docs, "a.txt"), listed);
+                    Assert.DoesNotContain(listed, f => f.Contains("loop"));
+                }
+                finally
+                {
+                    File.Delete(ScanXml);
+                    File.Delete(docs + "/loop");
+                    Run("chmod", "755 \"" + locked + "\"");
                 }
             }
         }
