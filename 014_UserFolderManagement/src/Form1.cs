@@ -873,9 +873,9 @@ namespace UserFolderManagement
                 if (userDoc != null)
                 {
                     long folderID = 0;
-                    // When the document has several OSFolder links, the last one wins. The value
-                    // is 0 when there are none.
-                    foreach (var item in userDoc.OSFolder)
+                    // When the document has several topics, the last one wins. The value is 0
+                    // when there are none.
+                    foreach (var item in userDoc.UserFolder)
                     {
                         folderID = item.FolderID;
                     }
@@ -948,7 +948,7 @@ namespace UserFolderManagement
                     //判断是否存在只读文件或者文件是否为只读，如果存在，则提醒用户加入处理
                     bool b = false;
                     // Deletion is refused if any file in the whole subtree is flagged 1 or 97, or
-                    // if its DocPath reports read-only.
+                    // if the file on disk is read-only (a missing file is not).
                     foreach (UserDocuments document in files)
                     {
                         if (document.Flag == 1 || document.Flag == 97)
@@ -956,8 +956,8 @@ namespace UserFolderManagement
                             b = true;
                             break;
                         }
-                        FileInfo info = new FileInfo(document.DocPath);
-                        if (info.IsReadOnly)
+                        FileInfo info = new FileInfo(document.DocPath + document.DocName);
+                        if (info.Exists && info.IsReadOnly)
                         {
                             b = true;
                             break;
@@ -1041,6 +1041,8 @@ namespace UserFolderManagement
 
         private void uc_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // The dialogs save through their own contexts; a fresh one reads their changes.
+            context = new DMBaseEntities4SqlLite();
             BindTree();
         }
 

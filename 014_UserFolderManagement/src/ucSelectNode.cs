@@ -186,7 +186,7 @@ namespace UserFolderManagement
                 }
                 else
                 {
-                    if (SelectNodeID == NodeID)
+                    if (SelectNodeID == NodeID && DocumentID != -1)
                     {
                         MessageBox.Show("文件正在该目录中。");
                         return;

@@ -120,6 +120,9 @@ namespace EnterpriseApplications.Tests
                 Ui.Call(form, "ReadOnlyMenu_Click", menu.Items[3], EventArgs.Empty);
                 Assert.Equal(1L, db.Scalar("select Flag from UserDocuments where DocumentID=1"));
 
+                Assert.Equal(new[] { "文件正在该目录中。" }, Pick(() => Ui.Call(form, "tsmiFolderMove_Click", null, EventArgs.Empty), tree => tree.Nodes[0].Nodes[0]));
+                // The document's OS folder has the id of the chosen topic 子项.
+                db.Execute("insert into OSFolder(FolderName,ParentID,FolderPath) values ('sub',1,'/sub/');update DocumentOSFolderMapping1 set FolderID=2 where DocumentID=1");
                 Assert.Equal(new[] { "文件已移至该主题！" }, Pick(() => Ui.Call(form, "tsmiFolderMove_Click", null, EventArgs.Empty), tree => tree.Nodes[0].Nodes[0].Nodes[0]));
                 Assert.Equal("1:2,2:1", db.Scalar("select group_concat(DocumentID||':'||FolderID) from (select * from DocumentFolderMapping order by DocumentID)"));
 
@@ -154,6 +157,7 @@ namespace EnterpriseApplications.Tests
                 tree.SelectedNode = Topic(form, "项目");
                 Edit(() => Ui.Call(form, "AddMemoMenuItem_Click", null, EventArgs.Empty), "主题注释");
                 Assert.Equal("主题注释", db.Scalar("select FolderNote from UserFolder where FolderID=1"));
+                Assert.Equal("主题注释", ((DMCommon4SqlLite.UserFolder)Topic(form, "项目").Tag).FolderNote);
                 tree.SelectedNode = Topic(form, "项目");
                 Edit(() => Ui.Call(form, "AddNodeMenuItem_Click", null, EventArgs.Empty), "新主题");
                 Assert.Equal(1L, db.Scalar("select ParentID from UserFolder where FolderName='新主题'"));
@@ -177,8 +181,14 @@ namespace EnterpriseApplications.Tests
                 Assert.Equal(new[] { "确定删除此节点", "此节点存在只读文件，取消删除。" }, Ui.MessageBoxes(() => Ui.Call(form, "DelNodeMenuItem_Click", null, EventArgs.Empty)));
                 Assert.Equal(4, db.Count("select count(*) from UserFolder"));
                 db.Execute("update UserDocuments set Flag=0 where DocumentID=2");
+                File.SetAttributes(Path.Combine(db.Folder, "docs", "b.txt"), FileAttributes.ReadOnly);
+                tree.SelectedNode = Topic(form, "其他", "项目");
+                Assert.Equal(new[] { "确定删除此节点", "此节点存在只读文件，取消删除。" }, Ui.MessageBoxes(() => Ui.Call(form, "DelNodeMenuItem_Click", null, EventArgs.Empty)));
+                File.SetAttributes(Path.Combine(db.Folder, "docs", "b.txt"), FileAttributes.Normal);
+                File.SetAttributes(Path.Combine(db.Folder, "docs"), FileAttributes.ReadOnly);
                 tree.SelectedNode = Topic(form, "其他", "项目");
                 Ui.MessageBoxes(() => Ui.Call(form, "DelNodeMenuItem_Click", null, EventArgs.Empty));
+                File.SetAttributes(Path.Combine(db.Folder, "docs"), FileAttributes.Normal);
                 Assert.Equal("其他", db.Scalar("select group_concat(FolderName) from UserFolder"));
                 Assert.Equal(0, db.Count("select count(*) from DocumentFolderMapping"));
                 Assert.Equal(2, db.Count("select count(*) from UserDocuments where Flag=99"));
@@ -195,8 +205,8 @@ namespace EnterpriseApplications.Tests
                 form.Show();
                 var folders = Ui.Find<TreeView>(form, "tvwNoMove");
                 Ui.Call(form, "tvwNoMove_NodeMouseClick", null, new TreeNodeMouseClickEventArgs(folders.Nodes[0], MouseButtons.Right, 1, 0, 0));
-                Assert.Equal(new[] { "文件已移至该主题！" }, Pick(() => Ui.Call(form, "toolMenuSet_Click", null, EventArgs.Empty), tree => tree.Nodes[0].Nodes[1]));
-                Assert.Equal("1:3,2:3", db.Scalar("select group_concat(DocumentID||':'||FolderID) from (select * from DocumentFolderMapping order by DocumentID)"));
+                Assert.Equal(new[] { "文件已移至该主题！" }, Pick(() => Ui.Call(form, "toolMenuSet_Click", null, EventArgs.Empty), tree => tree.Nodes[0].Nodes[0]));
+                Assert.Equal("1:1,2:1", db.Scalar("select group_concat(DocumentID||':'||FolderID) from (select * from DocumentFolderMapping order by DocumentID)"));
 
                 folders.SelectedNode = folders.Nodes[0];
                 Assert.Equal(new[] { "确定移除?", "移除成功!" }, Ui.MessageBoxes(() => Ui.Call(form, "StripMenuDel_Click", null, EventArgs.Empty), DialogResult.Yes));
