@@ -650,9 +650,9 @@ namespace DocumentMoving
                             OSFolder folder = new OSFolder();
                             folder.FolderName = dic.Name;
                             folder.MachineCode = macAddress;
-                            // Keys and FolderPath carry a trailing backslash so they compare equal
-                            // to DocPath as written at 612.
-                            folder.FolderPath = dic.FullName + @"\";
+                            // Keys and FolderPath carry a trailing separator so they compare equal
+                            // to DocPath as written below.
+                            folder.FolderPath = dic.FullName + Path.DirectorySeparatorChar;
 
                             // A folder directly under MoveTargetFolder is top-level and gets
                             // ParentID 0.
@@ -663,14 +663,14 @@ namespace DocumentMoving
                             }
                             else
                             {
-                                id = folderIdDic1[dic.Parent.FullName + @"\"];
+                                id = folderIdDic1[dic.Parent.FullName + Path.DirectorySeparatorChar];
                                 folder.ParentID = id;
                             }
 
                             context.AddToOSFolder(folder);
                             context.SaveChanges();
 
-                            folderIdDic1.Add(dic.FullName + @"\", folder.FolderID);
+                            folderIdDic1.Add(dic.FullName + Path.DirectorySeparatorChar, folder.FolderID);
                         }
                     }
 
@@ -682,10 +682,10 @@ namespace DocumentMoving
 
                     foreach (var document in OSDocs.Where(c => docPathDic4Update.ContainsKey(c.DocumentID) && docPathDic4Update[c.DocumentID] != null))
                     {
-                        // The trailing backslash makes DocPath match the folderIdDic1 keys; for
+                        // The trailing separator makes DocPath match the folderIdDic1 keys; for
                         // example D:\X\G\T\2012 becomes D:\X\G\T\2012\. Flag 98 takes the document
                         // out of the Flag == 0 set that scanFileFromDB picks up.
-                        document.DocPath = docPathDic4Update[document.DocumentID] + @"\";//变成标准目录
+                        document.DocPath = docPathDic4Update[document.DocumentID] + Path.DirectorySeparatorChar;//变成标准目录
                         document.Flag = 98;
 
                         if (folderIdDic1.ContainsKey(document.DocPath))

@@ -32,8 +32,8 @@ namespace EnterpriseApplications.Tests
         {
             using (var db = new TestDatabase())
             {
-                db.Execute("insert into UserInfo values ('" + DocumentManagerCommon.Utilities.GetMacAddress() + "','me@b.cn','localhost','pw')");
-                db.Execute("insert into Messages(MessageDate,ContacterID,MessageContent,MessageType) values ('2026-12-01 10:00:00','me@b.cn','hello',1)", "DMBaseServer.db");
+                db.Execute("insert into UserInfo values (@p0,'me@b.cn','localhost','pw')", DocumentManagerCommon.Utilities.GetMacAddress());
+                db.Execute("insert into server.Messages(MessageDate,ContacterID,MessageContent,MessageType) values ('2026-12-01 10:00:00','me@b.cn','hello',1)");
                 using (var form = new MainForm())
                 {
                     form.Show();
@@ -49,14 +49,14 @@ namespace EnterpriseApplications.Tests
                     Ui.Call(form, "checkNewMessages");
                 }
                 Assert.Equal("hello", db.Scalar("select MessageContent from Messages where MessageType=2"));
-                Assert.Equal(0, db.Count("select count(*) from Messages", "DMBaseServer.db"));
+                Assert.Equal(0, db.Count("select count(*) from server.Messages"));
             }
         }
 
         private static TestDatabase Contacts()
         {
             var db = new TestDatabase();
-            db.Execute("insert into UserInfo values ('" + DocumentManagerCommon.Utilities.GetMacAddress() + "','me@example.com','localhost','pw')");
+            db.Execute("insert into UserInfo values (@p0,'me@example.com','localhost','pw')", DocumentManagerCommon.Utilities.GetMacAddress());
             db.Execute("insert into ContacterList values ('friend@example.com','朋友','138','甲公司'),('broken','坏地址','139','乙公司')");
             return db;
         }
@@ -123,7 +123,7 @@ namespace EnterpriseApplications.Tests
                 Ui.Find<Button>(messages, "btn_Send").PerformClick();
                 var history = Ui.Find<RichTextBox>(messages, "rtxt_MessageContext").Text;
                 Assert.True(history.IndexOf("新消息") < history.IndexOf("旧消息") && history.StartsWith("我"));
-                Assert.Equal("新消息", db.Scalar("select MessageContent from Messages where MessageType=1 and ContacterID='friend@example.com'", "DMBaseServer.db"));
+                Assert.Equal("新消息", db.Scalar("select MessageContent from server.Messages where MessageType=1 and ContacterID='friend@example.com'"));
                 messages.Close();
 
                 var exported = Path.Combine(db.Folder, "contacts.xml");

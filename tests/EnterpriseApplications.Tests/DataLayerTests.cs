@@ -52,7 +52,7 @@ namespace EnterpriseApplications.Tests
                     server.DeleteObject(message);
                     server.SaveChanges();
                 }
-                Assert.Equal(0, db.Count("select count(*) from Messages", "DMBaseServer.db"));
+                Assert.Equal(0, db.Count("select count(*) from server.Messages"));
             }
         }
     }

@@ -13,7 +13,7 @@ namespace EnterpriseApplications.Tests
 {
     public class DocumentImportTests
     {
-        private static readonly string ScanXml = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ScanFileInfo.xml");
+        internal static readonly string ScanXml = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ScanFileInfo.xml");
 
         private static Dictionary<string, string> Counts(Form scan)
         {
@@ -156,7 +156,7 @@ namespace EnterpriseApplications.Tests
                 using (var form = new DocumentImport.DocumentImport { listUserDocument = files })
                 {
                     form.Show();
-                    db.Execute("insert into UserDocuments(DocName,DocPath,DocSize,ModifyDate,CreateDate,Flag,TypeID,MachineCode,IsUpload) values ('a.txt','" + files[1].FilePath + "',1,'2026-01-01','2026-01-01',0,6,'m',0)");
+                    db.Execute("insert into UserDocuments(DocName,DocPath,DocSize,ModifyDate,CreateDate,Flag,TypeID,MachineCode,IsUpload) values ('a.txt',@p0,1,'2026-01-01','2026-01-01',0,6,'m',0)", files[1].FilePath);
                     Assert.Equal(new[] { "选择的文件已全部导入完毕！" }, Import(form));
                 }
                 Assert.Equal("张三|年度总结|报告|工作|第一版|4|2025-03-04 05:06:07", db.Scalar("select Author||'|'||Subject||'|'||Keyword||'|'||Category||'|'||Outline||'|'||TypeID||'|'||substr(ModifyDate,1,19) from UserDocuments where DocName='年度报告.docx'"));

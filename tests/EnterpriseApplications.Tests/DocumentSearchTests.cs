@@ -15,9 +15,9 @@ namespace EnterpriseApplications.Tests
         private static void Seed(TestDatabase db)
         {
             db.Execute("insert into UserDocuments(DocName,DocPath,DocSize,ModifyDate,CreateDate,Flag,Author,TypeID,MachineCode,IsUpload) values " +
-                "('report.txt','" + db.Folder + "/',1,'2026-12-01 10:00:00','2026-11-01 10:00:00',0,'张三',6,'m',0)," +
-                "('plan.doc','" + db.Folder + "/',1,'2026-12-05 23:30:00','2026-11-05 10:00:00',0,'report author',3,'m',0)," +
-                "('gone report.doc','" + db.Folder + "/',1,'2026-12-05 10:00:00','2026-11-05 10:00:00',99,NULL,3,'m',0)");
+                "('report.txt',@p0,1,'2026-12-01 10:00:00','2026-11-01 10:00:00',0,'张三',6,'m',0)," +
+                "('plan.doc',@p0,1,'2026-12-05 23:30:00','2026-11-05 10:00:00',0,'report author',3,'m',0)," +
+                "('gone report.doc',@p0,1,'2026-12-05 10:00:00','2026-11-05 10:00:00',99,NULL,3,'m',0)", db.Folder + "/");
         }
 
         private static string[] Names(SearchForm form)
@@ -117,7 +117,7 @@ namespace EnterpriseApplications.Tests
                 db.File4("report.txt", "内容");
                 db.Execute("insert into UserFolder(FolderName,ParentID,CreateDate,MachineCode) values ('项目',0,'2026-12-01','m'),('归档',0,'2026-12-01','m')");
                 db.Execute("insert into ContacterList values ('a@example.com','甲','1',''),('b@example.com','乙','2','')");
-                db.Execute("insert into FileSystemLog(RecordID,ObjectName,WatchTime,EventStyle,IsProcessed) values (randomblob(16),'" + db.Folder + "/report.txt','2026-12-01 10:00:00','Changed',0)");
+                db.Execute("insert into FileSystemLog(RecordID,ObjectName,WatchTime,EventStyle,IsProcessed) values (randomblob(16),@p0,'2026-12-01 10:00:00','Changed',0)", db.Folder + "/report.txt");
                 using (var form = new SearchForm("report"))
                 {
                     form.Show();

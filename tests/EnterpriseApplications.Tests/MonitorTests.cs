@@ -25,7 +25,7 @@ namespace EnterpriseApplications.Tests
             using (var db = new TestDatabase())
             {
                 var file = db.File4("watched/a.txt", "v1");
-                db.Execute("insert into FileSystemLog(RecordID,ObjectName,WatchTime,EventStyle,IsProcessed) values (randomblob(16),'" + file + "','2026-12-01 10:00:00','Changed',0)");
+                db.Execute("insert into FileSystemLog(RecordID,ObjectName,WatchTime,EventStyle,IsProcessed) values (randomblob(16),@p0,'2026-12-01 10:00:00','Changed',0)", file);
                 var backup = Path.GetFullPath("ea-tests-backup");
                 new BackupFileTimerTask().Run();
                 new BackupFileTimerTask().Run();
@@ -39,7 +39,7 @@ namespace EnterpriseApplications.Tests
         {
             db.Execute("delete from SystemConfiguration where ConfigurationKey like 'log%'");
             foreach (var key in new[] { "LogCreated", "LogChanged", "LogRenamed", "LogDeleted" })
-                db.Execute("insert into SystemConfiguration values ('" + key + "','" + value + "')");
+                db.Execute("insert into SystemConfiguration values (@p0,@p1)", key, value);
         }
 
         private static void Touch(string folder)
@@ -61,7 +61,7 @@ namespace EnterpriseApplications.Tests
             {
                 var folder = Path.Combine(db.Folder, "watched");
                 Directory.CreateDirectory(folder);
-                db.Execute("insert into MonitorFolder(FolderPath,IsChildFolderScan) values ('" + folder + "',1)");
+                db.Execute("insert into MonitorFolder(FolderPath,IsChildFolderScan) values (@p0,1)", folder);
                 Flags(db, "True");
                 using (var service = new MonitorService())
                 {
@@ -73,7 +73,7 @@ namespace EnterpriseApplications.Tests
                 // Mono's watcher reports a rename as the old name deleted and the new one created.
                 Assert.Equal("Changed,Created,Deleted", db.Scalar("select group_concat(EventStyle) from (select distinct EventStyle from FileSystemLog where EventStyle<>'Renamed' order by 1)"));
                 Assert.Equal(1, db.Count("select count(*) from FileSystemLog where ObjectName like '%b.txt' and EventStyle in ('Renamed','Created')"));
-                Assert.Equal(0, db.Count("select count(*) from FileSystemLog where IsProcessed or ObjectName not like '" + folder + "/_.txt'"));
+                Assert.Equal(0, db.Count("select count(*) from FileSystemLog where IsProcessed or ObjectName not like @p0", folder + "/_.txt"));
                 db.Execute("delete from FileSystemLog");
                 Flags(db, "False");
                 using (var service = new MonitorService())

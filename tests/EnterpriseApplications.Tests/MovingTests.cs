@@ -15,7 +15,7 @@ namespace EnterpriseApplications.Tests
     /// </summary>
     public class MovingTests
     {
-        private static readonly string Target = Path.Combine("/", "ea-tests-文管大师");
+        private static readonly string Target = Path.Combine("/", "ea-tests-moving");
 
         private static TestDatabase Documents()
         {
@@ -27,10 +27,10 @@ namespace EnterpriseApplications.Tests
             {
                 var path = db.File4(file, file);
                 File.SetLastWriteTime(path, new DateTime(2024, 5, 6, 7, 8, 9));
-                db.Execute(string.Format("insert into UserDocuments(DocName,DocPath,DocSize,ModifyDate,CreateDate,Flag,TypeID,MachineCode,IsUpload) values ('{0}','{1}/',9,'2025-01-02','2025-01-02',0,{2},'{3}',0)",
-                    Path.GetFileName(path), Path.GetDirectoryName(path), path.EndsWith(".pdf") ? 5 : 6, mac));
+                db.Execute("insert into UserDocuments(DocName,DocPath,DocSize,ModifyDate,CreateDate,Flag,TypeID,MachineCode,IsUpload) values (@p0,@p1,9,'2025-01-02','2025-01-02',0,@p2,@p3,0)",
+                    Path.GetFileName(path), Path.GetDirectoryName(path) + "/", path.EndsWith(".pdf") ? 5 : 6, mac);
             }
-            db.Execute("insert into OSFolder(FolderName,ParentID,FolderPath,MachineCode) values ('other',0,'" + db.Folder + "/other/','m'); insert into DocumentOSFolderMapping1 values (3,1)");
+            db.Execute("insert into OSFolder(FolderName,ParentID,FolderPath,MachineCode) values ('other',0,@p0,'m'); insert into DocumentOSFolderMapping1 values (3,1)", db.Folder + "/other/");
             return db;
         }
 
@@ -68,13 +68,45 @@ namespace EnterpriseApplications.Tests
                     Assert.True(File.Exists(Path.Combine(Target, "文档", "PDF文档", "2025", "c.pdf")));
                     Assert.Equal("项目:0|子项:1|非基本目录:0", db.Scalar("select group_concat(FolderName||':'||ParentID,'|') from UserFolder"));
                     Assert.Equal("1:项目|2:子项|3:非基本目录", db.Scalar("select group_concat(DocumentID||':'||FolderName,'|') from (select * from DocumentFolderMapping join UserFolder using(FolderID) order by DocumentID)"));
-                    Assert.Equal(3, db.Count("select count(*) from UserDocuments where Flag=98 and DocPath like '" + Target + "/文档/%\\'"));
+                    Assert.Equal(3, db.Count("select count(*) from UserDocuments where Flag=98 and DocPath like @p0", Target + "/文档/%" + Path.DirectorySeparatorChar));
+                    Assert.Equal(0, db.Count("select count(*) from OSFolder where FolderPath not like @p0", "%" + Path.DirectorySeparatorChar));
                     Assert.Equal(copies[1], db.Scalar("select DocName from UserDocuments where DocumentID=3"));
                     Assert.Equal("1:2025|2:2025|3:2025", db.Scalar("select group_concat(DocumentID||':'||FolderName,'|') from (select * from DocumentOSFolderMapping1 join OSFolder using(FolderID) order by DocumentID)"));
                     Assert.Equal(Target + "|1", db.Scalar("select max(case when ConfigurationKey='ManageFolder' then ConfigurationValue end)||'|'||max(case when ConfigurationKey='IsMoved' then ConfigurationValue end) from SystemConfiguration"));
                 }
                 finally
                 {
+                    if (Directory.Exists(Target)) Directory.Delete(Target, true);
+                }
+            }
+        }
+
+        [SkippableFact]
+        public void ImportOfTheMovedFolderOffersNoMovedFileAsNew()
+        {
+            using (var db = Documents())
+            using (var form = new StartMove())
+            {
+                try
+                {
+                    form.Show();
+                    Move(form, Path.Combine(db.Folder, "topics"));
+                    var offered = new List<bool>();
+                    using (var scan = new DocumentImport.DocumentScan(Target + Path.DirectorySeparatorChar))
+                    {
+                        scan.Show();
+                        foreach (DataGridViewRow row in Ui.Find<DataGridView>(scan, "dataGridScanInfo").Rows) row.Cells[0].Value = true;
+                        Ui.Dialog<DocumentImport.DocumentImport>(() => Ui.Find<Button>(scan, "button1").PerformClick(), import =>
+                        {
+                            offered.AddRange(Ui.Find<DataGridView>(import, "dataGridFileInfo").Rows.Cast<DataGridViewRow>().Select(r => !r.ReadOnly));
+                            import.Close();
+                        });
+                    }
+                    Assert.Equal(new[] { false, false, false }, offered);
+                }
+                finally
+                {
+                    File.Delete(DocumentImportTests.ScanXml);
                     if (Directory.Exists(Target)) Directory.Delete(Target, true);
                 }
             }
@@ -95,7 +127,7 @@ namespace EnterpriseApplications.Tests
                 Directory.CreateDirectory(Target);
                 try
                 {
-                    Assert.Equal(new[] { "不能执行操作，该盘下已经存在文管大师目录" }, Move(form, ""));
+                    Assert.StartsWith("不能执行操作，该盘下已经存在", Assert.Single(Move(form, "")));
                 }
                 finally
                 {

@@ -14,7 +14,7 @@ namespace EnterpriseApplications.Tests
             foreach (var name in new[] { "a.txt", "b.txt", "c.txt" })
             {
                 db.File4(name);
-                db.Execute("insert into UserDocuments(DocName,DocPath,DocSize,ModifyDate,CreateDate,Flag,TypeID,MachineCode,IsUpload) values ('" + name + "','" + db.Folder + "/',1,'2026-12-01','2026-12-01'," + (name == "c.txt" ? 0 : 99) + ",6,'m',0)");
+                db.Execute("insert into UserDocuments(DocName,DocPath,DocSize,ModifyDate,CreateDate,Flag,TypeID,MachineCode,IsUpload) values (@p0,@p1,1,'2026-12-01','2026-12-01',@p2,6,'m',0)", name, db.Folder + "/", name == "c.txt" ? 0 : 99);
             }
         }
 
@@ -35,7 +35,7 @@ namespace EnterpriseApplications.Tests
                     Assert.Equal(new[] { "a.txt", "b.txt" }, form.Controls.Find("flpDocLabGroup", true).Single().Controls.Cast<Control>().Select(c => c.Text).ToArray());
                     Box(form, 1).Checked = true;
                     Ui.Find<Button>(form, "btnRevert").PerformClick();
-                    Assert.Equal("0,99,0", string.Join(",", Enumerable.Range(1, 3).Select(i => db.Scalar("select Flag from UserDocuments where DocumentID=" + i))));
+                    Assert.Equal("0,99,0", string.Join(",", Enumerable.Range(1, 3).Select(i => db.Scalar("select Flag from UserDocuments where DocumentID=@p0", i))));
                     Assert.Single(Ui.MessageBoxes(() => Ui.Find<Button>(form, "btnRevert").PerformClick()));
                 }
             }

@@ -23,8 +23,8 @@ namespace EnterpriseApplications.Tests
             Folder = Path.Combine(Path.GetTempPath(), "ea-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
             var bin = AppDomain.CurrentDomain.BaseDirectory;
+            Run("DMBaseServer.db", File.ReadAllText(Path.Combine(bin, "DMBaseServer.sql")), new object[0], command => command.ExecuteNonQuery());
             Execute(File.ReadAllText(Path.Combine(bin, "DocumentmanagerBase.sql")));
-            Execute(File.ReadAllText(Path.Combine(bin, "DMBaseServer.sql")), "DMBaseServer.db");
             AppDomain.CurrentDomain.SetData("DataDirectory", Folder);
         }
 
@@ -36,30 +36,41 @@ namespace EnterpriseApplications.Tests
             return path;
         }
 
-        public int Execute(string sql, string db = "DocumentmanagerBase.db")
+        /// <summary>Runs SQL on the local database; the values bind to @p0, @p1, …</summary>
+        public int Execute(string sql, params object[] values)
         {
-            using (var connection = Open(db))
+            return Run("DocumentmanagerBase.db", sql, values, command => command.ExecuteNonQuery());
+        }
+
+        public object Scalar(string sql, params object[] values)
+        {
+            return Run("DocumentmanagerBase.db", sql, values, command => command.ExecuteScalar());
+        }
+
+        public long Count(string sql, params object[] values)
+        {
+            return Convert.ToInt64(Scalar(sql, values));
+        }
+
+        /// <summary>The server database is attached to the local one as "server".</summary>
+        private T Run<T>(string db, string sql, object[] values, Func<SQLiteCommand, T> run)
+        {
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(Folder, db)))
             using (var command = new SQLiteCommand(sql, connection))
-                return command.ExecuteNonQuery();
-        }
-
-        public object Scalar(string sql, string db = "DocumentmanagerBase.db")
-        {
-            using (var connection = Open(db))
-            using (var command = new SQLiteCommand(sql, connection))
-                return command.ExecuteScalar();
-        }
-
-        public long Count(string sql, string db = "DocumentmanagerBase.db")
-        {
-            return Convert.ToInt64(Scalar(sql, db));
-        }
-
-        private SQLiteConnection Open(string db)
-        {
-            var connection = new SQLiteConnection("data source=" + Path.Combine(Folder, db));
-            connection.Open();
-            return connection;
+            {
+                connection.Open();
+                if (db == "DocumentmanagerBase.db")
+                {
+                    using (var attach = new SQLiteCommand("attach database @file as server", connection))
+                    {
+                        attach.Parameters.AddWithValue("@file", Path.Combine(Folder, "DMBaseServer.db"));
+                        attach.ExecuteNonQuery();
+                    }
+                }
+                for (int i = 0; i < values.Length; i++)
+                    command.Parameters.AddWithValue("@p" + i, values[i]);
+                return run(command);
+            }
         }
 
         public void Dispose()

@@ -51,7 +51,7 @@ namespace EnterpriseApplications.Tests
                     Ui.Find<Button>(split, "btnOK").PerformClick();
                 }
                 Assert.Equal(0L, db.Scalar("select ParentID from UserFolder where FolderName='拆分'"));
-                Assert.Equal("1:1,2:2", string.Join(",", Enumerable.Range(1, 2).Select(i => i + ":" + db.Scalar("select FolderID from DocumentFolderMapping where DocumentID=" + i))));
+                Assert.Equal("1:1,2:2", string.Join(",", Enumerable.Range(1, 2).Select(i => i + ":" + db.Scalar("select FolderID from DocumentFolderMapping where DocumentID=@p0", i))));
             }
         }
 
@@ -61,11 +61,11 @@ namespace EnterpriseApplications.Tests
             db.File4("docs/a.txt", "甲");
             db.File4("docs/b.txt", "乙");
             db.Execute("insert into UserFolder(FolderName,ParentID,CreateDate,MachineCode) values ('项目',0,'2026-12-01','m'),('子项',1,'2026-12-01','m'),('其他',0,'2026-12-01','m');" +
-                       "insert into UserDocuments(DocName,DocPath,DocSize,ModifyDate,CreateDate,Flag,TypeID,MachineCode,IsUpload) values ('a.txt','" + db.Folder + "/docs/',1,'2026-12-01','2026-12-01',0,6,'m',0),('b.txt','" + db.Folder + "/docs/',1,'2026-12-01','2026-12-01',0,6,'m',0);" +
+                       "insert into UserDocuments(DocName,DocPath,DocSize,ModifyDate,CreateDate,Flag,TypeID,MachineCode,IsUpload) values ('a.txt',@p0,1,'2026-12-01','2026-12-01',0,6,'m',0),('b.txt',@p0,1,'2026-12-01','2026-12-01',0,6,'m',0);" +
                        "insert into DocumentFolderMapping values (1,1),(2,1);" +
-                       "insert into OSFolder(FolderName,ParentID,FolderPath) values ('docs',0,'" + db.Folder + "/docs/');" +
+                       "insert into OSFolder(FolderName,ParentID,FolderPath) values ('docs',0,@p0);" +
                        "insert into DocumentOSFolderMapping1 values (1,1),(2,1);" +
-                       "insert into ContacterList values ('x@example.com','某','1','')");
+                       "insert into ContacterList values ('x@example.com','某','1','')", db.Folder + "/docs/");
             return db;
         }
 
