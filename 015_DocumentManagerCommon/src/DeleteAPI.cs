@@ -9,7 +9,9 @@ namespace DocumentManagerCommon
         /// </summary>
         public static void DeleteFileToRecyclebin(string path)
         {
-            FileSystem.DeleteFile(path, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
+            // Like the system call, a path that no longer exists is no error.
+            if (System.IO.File.Exists(path))
+                FileSystem.DeleteFile(path, UIOption.OnlyErrorDialogs, RecycleOption.SendToRecycleBin);
         }
 
         /// <summary>

@@ -62,12 +62,8 @@ namespace DocumentManagerCommon
         /// <summary>
         /// 下一次执行的时间（严格晚于 now）
         /// </summary>
-        public static DateTime GetNextRunTime(TimerInfo timerInfo, DateTime now)
+        private static DateTime GetNextRunTime(TimerInfo timerInfo, DateTime now)
         {
-            if (timerInfo.TimerType != "EveryDay")
-            {
-                throw new NotSupportedException("不支持的定时类型：" + timerInfo.TimerType);
-            }
             var next = now.Date.AddHours(timerInfo.Hour).AddMinutes(timerInfo.Minute).AddSeconds(timerInfo.Second);
             return next > now ? next : next.AddDays(1);
         }
