@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 using System;
-using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Core.Objects.DataClasses;
@@ -26,16 +25,6 @@ namespace DMCommon4SqlLite
     public partial class DMBaseEntities4SqlLite : ObjectContext
     {
         public DMBaseEntities4SqlLite() : base("name=DMBaseEntities4SqlLite", "DMBaseEntities4SqlLite")
-        {
-            this.ContextOptions.LazyLoadingEnabled = true;
-        }
-
-        public DMBaseEntities4SqlLite(string connectionString) : base(connectionString, "DMBaseEntities4SqlLite")
-        {
-            this.ContextOptions.LazyLoadingEnabled = true;
-        }
-
-        public DMBaseEntities4SqlLite(EntityConnection connection) : base(connection, "DMBaseEntities4SqlLite")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
@@ -117,18 +106,6 @@ namespace DMCommon4SqlLite
             get { return _FileTransferLog ?? (_FileTransferLog = base.CreateObjectSet<FileTransferLog>("FileTransferLog")); }
         }
         private ObjectSet<FileTransferLog> _FileTransferLog;
-
-        public ObjectSet<TemporaryShare> TemporaryShare
-        {
-            get { return _TemporaryShare ?? (_TemporaryShare = base.CreateObjectSet<TemporaryShare>("TemporaryShare")); }
-        }
-        private ObjectSet<TemporaryShare> _TemporaryShare;
-
-        public ObjectSet<TemporaryShareUsers> TemporaryShareUsers
-        {
-            get { return _TemporaryShareUsers ?? (_TemporaryShareUsers = base.CreateObjectSet<TemporaryShareUsers>("TemporaryShareUsers")); }
-        }
-        private ObjectSet<TemporaryShareUsers> _TemporaryShareUsers;
 
         public void AddToUserDocuments(UserDocuments userDocuments)
         {

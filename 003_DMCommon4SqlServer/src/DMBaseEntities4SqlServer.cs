@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 using System;
-using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Core.Objects.DataClasses;
@@ -41,16 +40,6 @@ namespace DMCommon4SqlServer
     public partial class DMBaseEntities4SqlServer : ObjectContext
     {
         public DMBaseEntities4SqlServer() : base("name=DMBaseEntities4SqlServer", "DMBaseEntities4SqlServer")
-        {
-            this.ContextOptions.LazyLoadingEnabled = true;
-        }
-
-        public DMBaseEntities4SqlServer(string connectionString) : base(connectionString, "DMBaseEntities4SqlServer")
-        {
-            this.ContextOptions.LazyLoadingEnabled = true;
-        }
-
-        public DMBaseEntities4SqlServer(EntityConnection connection) : base(connection, "DMBaseEntities4SqlServer")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }

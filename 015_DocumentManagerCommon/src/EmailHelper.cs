@@ -1,7 +1,5 @@
 using System;
-using System.Configuration;
 using System.Net;
-using System.Net.Configuration;
 using System.Net.Mail;
 
 namespace DocumentManagerCommon
@@ -21,7 +19,7 @@ namespace DocumentManagerCommon
     public static class EmailHelper
     {
         /// <summary>
-        /// 通过发件人的 SMTP 服务器发送邮件；端口取自程序配置 system.net/mailSettings。返回是否发送成功。
+        /// 通过发件人的 SMTP 服务器发送邮件；端口由 SmtpClient 取自程序配置 system.net/mailSettings。返回是否发送成功。
         /// </summary>
         public static bool SendEmailSmtp(MailBoxView mail, string user, string password)
         {
@@ -30,11 +28,6 @@ namespace DocumentManagerCommon
                 using (var message = new MailMessage(mail.FromAddress, mail.ToAddress, mail.Subject, mail.Body))
                 using (var client = new SmtpClient(mail.StmpServer))
                 {
-                    var settings = ConfigurationManager.GetSection("system.net/mailSettings/smtp") as SmtpSection;
-                    if (settings != null && settings.Network.Port > 0)
-                    {
-                        client.Port = settings.Network.Port;
-                    }
                     client.Credentials = new NetworkCredential(user, password);
                     client.Send(message);
                 }

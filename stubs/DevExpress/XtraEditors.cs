@@ -34,8 +34,8 @@ namespace DevExpress.XtraEditors.Controls
             Description = description;
         }
 
-        public object Value { get; set; }
-        public string Description { get; set; }
+        public object Value { get; private set; }
+        public string Description { get; private set; }
 
         public override string ToString()
         {

@@ -14,10 +14,6 @@ namespace EmailSystem
         private readonly Button btnAttachment = new Button { Name = "btnAttachment", Text = "添加附件", Left = 12, Top = 44, Width = 100 };
         private readonly Label lblAttachment = new Label { Name = "lblAttachment", Left = 12, Top = 78, Width = 360 };
 
-        public WriteMailForm() : this(string.Empty)
-        {
-        }
-
         public WriteMailForm(string address)
         {
             Text = "写邮件 - " + address;

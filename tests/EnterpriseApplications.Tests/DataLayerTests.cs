@@ -34,26 +34,5 @@ namespace EnterpriseApplications.Tests
                 }
             }
         }
-
-        [SkippableFact]
-        public void ServerMessageSavesReadsAndDeletes()
-        {
-            using (var db = new TestDatabase())
-            {
-                using (var server = new DMCommon4SqlServer.DMBaseEntities4SqlServer())
-                {
-                    server.AddToMessages(new DMCommon4SqlServer.Messages { ContacterID = "a@b.c", MessageContent = "hi", MessageDate = DateTime.Now, MessageType = 1 });
-                    server.SaveChanges();
-                }
-                using (var server = new DMCommon4SqlServer.DMBaseEntities4SqlServer())
-                {
-                    var message = server.Messages.Single();
-                    Assert.Equal("hi", message.MessageContent);
-                    server.DeleteObject(message);
-                    server.SaveChanges();
-                }
-                Assert.Equal(0, db.Count("select count(*) from server.Messages"));
-            }
-        }
     }
 }

@@ -10,18 +10,15 @@ namespace EnterpriseApplications.Tests
 {
     public class InstallerTests
     {
-        private static readonly string[] Programs = { "DocumentImport", "DocumentImportTestTool", "DocumentMoving", "DocumentRecycleBin", "DocumentSearch",
-            "ForgotPassword", "Login", "MainBoard", "Registeration", "RepeatDocumentCheck", "SystemFolderManagement", "UserFolderManagement", "SoftwareSetting",
-            "ContactInfoManagement", "EmailSystem", "Feedback", "SystemRecommend", "TemporaryShare", "TemporaryShareSetting", "BackendMonitor" };
+        private static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", ".."));
 
-        private static string Target(string missingEntry)
+        /// <summary>A copy of the built bin/ with the configurations of stubs/install, as in the README.</summary>
+        private static string Target()
         {
             var folder = Path.Combine(Path.GetTempPath(), "ea-tests-install-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            foreach (var program in Programs)
-                File.WriteAllText(Path.Combine(folder, program + ".exe.config"), "<configuration><connectionStrings><add name=\"" +
-                    (program == missingEntry ? "Other" : "DMBaseEntities4SqlLite") + "\" connectionString=\"\" /></connectionStrings></configuration>");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackendMonitor.exe"), Path.Combine(folder, "BackendMonitor.exe"));
+            foreach (var file in Directory.GetFiles(Path.Combine(Root, "bin")).Concat(Directory.GetFiles(Path.Combine(Root, "stubs", "install"), "*.config")))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
             File.WriteAllText(Path.Combine(folder, "loginTag"), "");
             return folder;
         }
@@ -37,14 +34,18 @@ namespace EnterpriseApplications.Tests
         [Fact]
         public void InstallRewritesEveryNamedConfigAndFailsOnOneWithoutTheEntry()
         {
-            var folder = Target(null);
+            var folder = Target();
             Install(folder);
-            foreach (var program in Programs)
-                Assert.Contains("data source=" + folder + "/DocumentmanagerBase.db&quot;", File.ReadAllText(Path.Combine(folder, program + ".exe.config")));
+            var configs = Directory.GetFiles(folder, "*.exe.config");
+            Assert.Equal(20, configs.Length);
+            foreach (var config in configs)
+                Assert.Contains("data source=" + folder + "/DocumentmanagerBase.db&quot;", File.ReadAllText(config));
             Assert.False(File.Exists(Path.Combine(folder, "loginTag")));
             Directory.Delete(folder, true);
 
-            folder = Target("Login");
+            folder = Target();
+            var login = Path.Combine(folder, "Login.exe.config");
+            File.WriteAllText(login, File.ReadAllText(login).Replace("DMBaseEntities4SqlLite", "Other"));
             Assert.Contains("Login.exe.config", Assert.Throws<ArgumentException>(() => Install(folder)).Message);
             Assert.True(File.Exists(Path.Combine(folder, "loginTag")));
             Directory.Delete(folder, true);

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -24,14 +25,21 @@ namespace EnterpriseApplications.Tests
                 {
                     board.Show();
                     var list = Ui.Find<CheckedListBox>(board, "clbDocuments");
-                    Ui.Call(board, "UpdatePanel", Ui.Call(board, "FindGroups", Ui.Call(board, "GetAvailiableDocuments"), ScanType.Duplicate));
-                    Assert.Equal(2, list.Items.Count);
-                    Ui.Call(board, "UpdatePanel", Ui.Call(board, "FindGroups", Ui.Call(board, "GetAvailiableDocuments"), ScanType.Alike));
-                    Assert.Equal(3, list.Items.Count);
+                    // The board scans on a background worker and fills the list when it is done.
+                    Action<string, int> scan = (button, count) =>
+                    {
+                        Ui.Find<Button>(board, button).PerformClick();
+                        var end = DateTime.Now.AddSeconds(10);
+                        while (list.Items.Count != count && DateTime.Now < end) Application.DoEvents();
+                        Assert.Equal(count, list.Items.Count);
+                    };
+                    scan("btnDuplicate", 2);
+                    scan("btnAlike", 3);
                     list.SetItemChecked(1, true);
-                    Ui.Call(board, "FakeDeleteFile", new System.Collections.Generic.List<long> { 2 });
+                    list.SetItemChecked(2, true);
+                    scan("btnDelete", 0);
                 }
-                Assert.Equal("2", string.Join(",", new[] { db.Scalar("select group_concat(DocumentID) from UserDocuments where Flag=99") }));
+                Assert.Equal("2,3", db.Scalar("select group_concat(DocumentID) from UserDocuments where Flag=99"));
             }
         }
 

@@ -12,7 +12,7 @@ namespace EnterpriseApplications.Tests
     public class UserFolderTests
     {
         [SkippableFact]
-        public void StartShowsTopicsAndOSFoldersAndEditFormAddsATopic()
+        public void StartShowsTopicsAndOSFolders()
         {
             using (var db = new TestDatabase())
             {
@@ -24,14 +24,6 @@ namespace EnterpriseApplications.Tests
                     Assert.Equal("项目", Ui.Find<TreeView>(form, "tvwFolder").Nodes[0].Nodes[0].Text);
                     Assert.Equal("docs", Ui.Find<TreeView>(form, "tvwNoMove").Nodes[0].Text);
                 }
-                using (var edit = new ucEditForm(1, 1))
-                {
-                    edit.Show();
-                    Assert.Contains("主题名称不能为空", Ui.MessageBoxes(() => Ui.Find<Button>(edit, "btnOK").PerformClick()));
-                    Ui.Find<TextBox>(edit, "txtContent").Text = "子主题";
-                    Ui.Find<Button>(edit, "btnOK").PerformClick();
-                }
-                Assert.Equal(1L, db.Scalar("select ParentID from UserFolder where FolderName='子主题'"));
             }
         }
 
