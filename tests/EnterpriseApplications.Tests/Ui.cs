@@ -12,6 +12,17 @@ namespace EnterpriseApplications.Tests
     /// </summary>
     public static class Ui
     {
+        /// <summary>
+        /// The pointer goes to the screen's corner, away from the windows: Mono's X11 driver keeps one
+        /// hover timer for all threads, and the pointer entering or leaving a window while a worker
+        /// thread shows a message box (DocumentMoving) can break that timer.
+        /// </summary>
+        static Ui()
+        {
+            var screen = Screen.PrimaryScreen.Bounds;
+            Cursor.Position = new System.Drawing.Point(screen.Right - 1, screen.Bottom - 1);
+        }
+
         public static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
