@@ -51,8 +51,10 @@ namespace DocumentImportTestTool
                 returnCollection = Directory.EnumerateFiles(folder, searchPattern).ToList();
                 foreach (var subFolder in Directory.EnumerateDirectories(folder))
                 {
-                    if ((File.GetAttributes(subFolder) & FileAttributes.ReparsePoint) != 0) continue;
-                    returnCollection = returnCollection.Concat(InternalListFiles(subFolder, searchPattern));
+                    if ((File.GetAttributes(subFolder) & FileAttributes.ReparsePoint) == 0)
+                    {
+                        returnCollection = returnCollection.Concat(InternalListFiles(subFolder, searchPattern));
+                    }
                 }
             }
             catch (Exception ex)
