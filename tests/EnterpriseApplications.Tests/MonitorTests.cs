@@ -71,7 +71,7 @@ namespace EnterpriseApplications.Tests
                     for (var i = 0; i < 50 && db.Count("select count(*) from FileSystemLog where ObjectName like '%b.txt' and EventStyle='Deleted'") == 0; i++) Thread.Sleep(100);
                     Ui.Call(service, "OnStop");
                 }
-                // Mono's watcher reports a rename as the old name deleted and the new one created.
+                // A rename comes as one Renamed row, or on some watchers as a delete and a create.
                 Assert.Equal("Changed,Created,Deleted", db.Scalar("select group_concat(EventStyle) from (select distinct EventStyle from FileSystemLog where EventStyle<>'Renamed' order by 1)"));
                 Assert.Equal(1, db.Count("select count(*) from FileSystemLog where ObjectName like '%b.txt' and EventStyle in ('Renamed','Created')"));
                 Assert.Equal(0, db.Count("select count(*) from FileSystemLog where IsProcessed or ObjectName not like @p0", folder + "/_.txt"));
