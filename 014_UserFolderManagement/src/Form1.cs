@@ -898,6 +898,8 @@ namespace UserFolderManagement
 
         private void ucSelect_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // The dialogs save through their own contexts; 导出 reads the form's, so it is renewed.
+            context = new DMBaseEntities4SqlLite();
             GetViewSource();
         }
 
@@ -1017,6 +1019,12 @@ namespace UserFolderManagement
         //合并节点
         private void MergerNodeMenuItem_Click(object sender, EventArgs e)
         {
+            SelectNodeID = (tvwFolder.SelectedNode.Tag as UserFolder).FolderID;
+
+            ucSelectNode frm = new ucSelectNode(SelectNodeID);
+            frm.IsMerge = true;
+            frm.FormClosed += new FormClosedEventHandler(uc_FormClosed);
+            frm.ShowDialog();
         }
 
         //拆分节点

@@ -18,6 +18,10 @@ namespace UserFolderManagement
         /// 要移动的文件ID
         /// </summary>
         private long DocumentID { get; set; }
+        /// <summary>
+        /// 合并节点：要移动的节点并入所选节点，而不是移到它下面。
+        /// </summary>
+        public bool IsMerge { get; set; }
         private DMBaseEntities4SqlLite context;
 
         private List<UserFolder> FolderList = new List<UserFolder>();
@@ -169,6 +173,19 @@ namespace UserFolderManagement
                     if (finded > 0)
                     {
                         MessageBox.Show("此节点子节点包含选择节点。");
+                        return;
+                    }
+                    if (IsMerge)
+                    {
+                        // The chosen topic takes the documents (one mapping each) and the subtopics,
+                        // and the merged topic's row goes; EF runs the command in one transaction.
+                        context.ExecuteStoreCommand(@"DELETE FROM DocumentFolderMapping WHERE FolderID=@NodeID AND DocumentID IN (SELECT DocumentID FROM DocumentFolderMapping WHERE FolderID=@FolderID);
+                            UPDATE DocumentFolderMapping SET FolderID=@FolderID WHERE FolderID=@NodeID;
+                            UPDATE UserFolder SET ParentID=@FolderID WHERE ParentID=@NodeID;
+                            DELETE FROM UserFolder WHERE FolderID=@NodeID;",
+                            new SQLiteParameter("FolderID", SelectNodeID), new SQLiteParameter("NodeID", NodeID));
+                        MessageBox.Show("合并节点成功！");
+                        this.Close();
                         return;
                     }
                     var files = context.UserFolder.Where(f => f.FolderID == NodeID).FirstOrDefault();

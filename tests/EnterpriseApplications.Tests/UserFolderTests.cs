@@ -112,11 +112,20 @@ namespace EnterpriseApplications.Tests
                 Ui.Call(form, "ReadOnlyMenu_Click", menu.Items[3], EventArgs.Empty);
                 Assert.Equal(1L, db.Scalar("select Flag from UserDocuments where DocumentID=1"));
 
+                Func<string, IEnumerable<string>> export = folder =>
+                {
+                    Directory.CreateDirectory(Path.Combine(db.Folder, folder));
+                    Ui.Find<TreeView>(form, "tvwFolder").SelectedNode = Topic(form, "项目");
+                    Ui.FileDialog(Path.Combine(db.Folder, folder, "export"), () => Ui.Call(form, "ExpandMenuItem_Click", null, EventArgs.Empty));
+                    return Directory.GetFiles(Path.Combine(db.Folder, folder)).Select(Path.GetFileName).OrderBy(n => n);
+                };
+                Assert.Equal(new[] { "a.txt", "b.txt" }, export("out1"));
                 Assert.Equal(new[] { "文件正在该目录中。" }, Pick(() => Ui.Call(form, "tsmiFolderMove_Click", null, EventArgs.Empty), tree => tree.Nodes[0].Nodes[0]));
                 // The document's OS folder has the id of the chosen topic 子项.
                 db.Execute("insert into OSFolder(FolderName,ParentID,FolderPath) values ('sub',1,'/sub/');update DocumentOSFolderMapping1 set FolderID=2 where DocumentID=1");
                 Assert.Equal(new[] { "文件已移至该主题！" }, Pick(() => Ui.Call(form, "tsmiFolderMove_Click", null, EventArgs.Empty), tree => tree.Nodes[0].Nodes[0].Nodes[0]));
                 Assert.Equal("1:2,2:1", db.Scalar("select group_concat(DocumentID||':'||FolderID) from (select * from DocumentFolderMapping order by DocumentID)"));
+                Assert.Equal(new[] { "b.txt" }, export("out2"));
 
                 Ui.Dialog<TemporaryShareSetting.SettingForm>(() => Ui.Call(form, "tsmiTemporaryShare_Click", null, EventArgs.Empty), share =>
                 {
@@ -184,6 +193,25 @@ namespace EnterpriseApplications.Tests
                 Assert.Equal("其他", db.Scalar("select group_concat(FolderName) from UserFolder"));
                 Assert.Equal(0, db.Count("select count(*) from DocumentFolderMapping"));
                 Assert.Equal(2, db.Count("select count(*) from UserDocuments where Flag=99"));
+            }
+        }
+
+        [SkippableFact]
+        public void TopicMenuMergesATopicIntoTheChosenOne()
+        {
+            using (var db = Topics())
+            using (var form = new Form1())
+            {
+                db.Execute("insert into DocumentFolderMapping values (1,3)");
+                form.Show();
+                Action merge = () => { Ui.Find<TreeView>(form, "tvwFolder").SelectedNode = Topic(form, "项目"); Ui.Call(form, "MergerNodeMenuItem_Click", null, EventArgs.Empty); };
+                Assert.Equal(new[] { "不能选择相同的节点进行移动操作。" }, Pick(merge, t => t.Nodes[0].Nodes[0]));
+                Assert.Equal(3, db.Count("select count(*) from UserFolder"));
+                Assert.Equal(new[] { "合并节点成功！" }, Pick(merge, t => t.Nodes[0].Nodes[1]));
+                Assert.Equal("子项:3,其他:0", db.Scalar("select group_concat(FolderName||':'||ParentID) from (select * from UserFolder order by FolderID)"));
+                Assert.Equal("1:3,2:3", db.Scalar("select group_concat(DocumentID||':'||FolderID) from (select * from DocumentFolderMapping order by DocumentID)"));
+                Assert.Equal("子项", Topic(form, "其他", "子项").Text);
+                Assert.True(File.Exists(Path.Combine(db.Folder, "docs", "a.txt")));
             }
         }
 
