@@ -95,6 +95,15 @@ namespace EnterpriseApplications.Tests
             }));
         }
 
+        /// <summary>导出 of the top topic 项目 into the folder; the names of the files it then holds.</summary>
+        private static IEnumerable<string> Export(Form1 form, string target)
+        {
+            Directory.CreateDirectory(target);
+            Ui.Find<TreeView>(form, "tvwFolder").SelectedNode = Topic(form, "项目");
+            Ui.FileDialog(Path.Combine(target, "export"), () => Ui.Call(form, "ExpandMenuItem_Click", null, EventArgs.Empty));
+            return Directory.GetFiles(target).Select(Path.GetFileName).OrderBy(n => n);
+        }
+
         [SkippableFact]
         public void FileMenuActsOnTheRightClickedDocument()
         {
@@ -112,20 +121,13 @@ namespace EnterpriseApplications.Tests
                 Ui.Call(form, "ReadOnlyMenu_Click", menu.Items[3], EventArgs.Empty);
                 Assert.Equal(1L, db.Scalar("select Flag from UserDocuments where DocumentID=1"));
 
-                Func<string, IEnumerable<string>> export = folder =>
-                {
-                    Directory.CreateDirectory(Path.Combine(db.Folder, folder));
-                    Ui.Find<TreeView>(form, "tvwFolder").SelectedNode = Topic(form, "项目");
-                    Ui.FileDialog(Path.Combine(db.Folder, folder, "export"), () => Ui.Call(form, "ExpandMenuItem_Click", null, EventArgs.Empty));
-                    return Directory.GetFiles(Path.Combine(db.Folder, folder)).Select(Path.GetFileName).OrderBy(n => n);
-                };
-                Assert.Equal(new[] { "a.txt", "b.txt" }, export("out1"));
+                Assert.Equal(new[] { "a.txt", "b.txt" }, Export(form, Path.Combine(db.Folder, "out1")));
                 Assert.Equal(new[] { "文件正在该目录中。" }, Pick(() => Ui.Call(form, "tsmiFolderMove_Click", null, EventArgs.Empty), tree => tree.Nodes[0].Nodes[0]));
                 // The document's OS folder has the id of the chosen topic 子项.
                 db.Execute("insert into OSFolder(FolderName,ParentID,FolderPath) values ('sub',1,'/sub/');update DocumentOSFolderMapping1 set FolderID=2 where DocumentID=1");
                 Assert.Equal(new[] { "文件已移至该主题！" }, Pick(() => Ui.Call(form, "tsmiFolderMove_Click", null, EventArgs.Empty), tree => tree.Nodes[0].Nodes[0].Nodes[0]));
                 Assert.Equal("1:2,2:1", db.Scalar("select group_concat(DocumentID||':'||FolderID) from (select * from DocumentFolderMapping order by DocumentID)"));
-                Assert.Equal(new[] { "b.txt" }, export("out2"));
+                Assert.Equal(new[] { "b.txt" }, Export(form, Path.Combine(db.Folder, "out2")));
 
                 Ui.Dialog<TemporaryShareSetting.SettingForm>(() => Ui.Call(form, "tsmiTemporaryShare_Click", null, EventArgs.Empty), share =>
                 {
@@ -168,11 +170,7 @@ namespace EnterpriseApplications.Tests
                 Assert.Equal(new[] { "不能选择相同的节点进行移动操作。" }, Pick(move, t => t.Nodes[0].Nodes[0]));
                 Assert.Equal(0L, db.Scalar("select ParentID from UserFolder where FolderID=1"));
 
-                var target = Path.Combine(db.Folder, "out");
-                Directory.CreateDirectory(target);
-                tree.SelectedNode = Topic(form, "项目");
-                Ui.FileDialog(Path.Combine(target, "export"), () => Ui.Call(form, "ExpandMenuItem_Click", null, EventArgs.Empty));
-                Assert.Equal(new[] { "a.txt", "b.txt" }, Directory.GetFiles(target).Select(Path.GetFileName).OrderBy(n => n));
+                Assert.Equal(new[] { "a.txt", "b.txt" }, Export(form, Path.Combine(db.Folder, "out")));
 
                 Assert.Equal(new[] { "移动节点成功！" }, Pick(move, t => t.Nodes[0].Nodes[1]));
                 Assert.Equal(3L, db.Scalar("select ParentID from UserFolder where FolderID=1"));
