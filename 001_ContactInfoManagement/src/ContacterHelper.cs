@@ -24,7 +24,7 @@ namespace ContactInfoManagement
                 MessageBox.Show("联系人邮箱不能为空");
                 result = false;
             }
-            if (result && !Regex.IsMatch(info.EMail, @"[a-zA-Z0-9]+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*[a-zA-Z0-9]"))
+            if (result && !Regex.IsMatch(info.EMail, @"^[a-zA-Z0-9]+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*[a-zA-Z0-9]$"))
             {
                 MessageBox.Show("联系人邮箱格式不正确");
                 result = false;

@@ -77,9 +77,8 @@ namespace ContactInfoManagement
                     {
                         var checkCell = cell as DataGridViewCheckBoxCell;
                         // EditingCellFormattedValue includes a tick the user has not committed
-                        // yet. Column3 uses the strings "true" and "false", so this parses as a
-                        // bool. A row with no value gives an empty string, which makes bool.Parse
-                        // throw.
+                        // yet. Column3 is a two-state column, so its formatted value is a bool
+                        // ("True" or "False", also for a row with no value) and parses as one.
                         if (bool.Parse(Convert.ToString(checkCell.EditingCellFormattedValue)))
                         {
                             // The &= goes on through every ticked row after a failure, so one bad
@@ -105,9 +104,9 @@ namespace ContactInfoManagement
         {
             var flage = false;
             var contacter = row.DataBoundItem as ContacterList;
-            // With no mail server or sender email set up, nothing is sent and the row counts as
-            // failed. LocalUserInfo must not be null here.
-            if (contacter != null&&!string.IsNullOrWhiteSpace(LocalUserInfo.MailServer)&&!string.IsNullOrWhiteSpace(LocalUserInfo.EMail))
+            // With no local user, mail server or sender email set up, nothing is sent and the row
+            // counts as failed.
+            if (contacter != null&&LocalUserInfo != null&&!string.IsNullOrWhiteSpace(LocalUserInfo.MailServer)&&!string.IsNullOrWhiteSpace(LocalUserInfo.EMail))
             {
                 MailBoxView mbv = new MailBoxView
                 {
@@ -146,15 +145,17 @@ namespace ContactInfoManagement
                     // Any running EmailSystem process is killed first, so only one history window
                     // is open, showing the newly selected contact.
                     ClearProcess("EmailSystem");
-                    Process p = new Process()
+                    using (Process p = new Process()
                     {
                         StartInfo =
                         {
                             FileName = @"EmailSystem.exe",
                             Arguments = contacter.EMail
                         }
-                    };
-                    p.Start();
+                    })
+                    {
+                        p.Start();
+                    }
                 }
             }
         }
@@ -345,8 +346,9 @@ namespace ContactInfoManagement
                 try
                 {
                     // MessageType 1 selects unread server messages addressed to this user's email.
-                    // If loadLocalUserInfo found no user, LocalUserInfo is null and this line
-                    // throws on every tick, so the error box appears once per interval.
+                    // Without a local user (loadLocalUserInfo has said so) there is nothing to check.
+                    if (LocalUserInfo == null)
+                        return;
                     var unReadMsgs = serverModel.Messages.Where(c => c.ContacterID == LocalUserInfo.EMail&&c.MessageType==1).ToList();
                     if (unReadMsgs.Count == 0)
                         return;
@@ -372,7 +374,10 @@ namespace ContactInfoManagement
                 }
                 catch (Exception ex)
                 {
+                    // The timer waits while the box is open, so a failing check shows one box at a time.
+                    CheckTimer.Stop();
                     MessageBox.Show("内部异常，消息发送失败");
+                    CheckTimer.Start();
                     Console.WriteLine(ex);
                 }
             }
@@ -384,6 +389,7 @@ namespace ContactInfoManagement
             for (int i = 0; i < ps.Length; i++)
             {
                 ps[i].Kill(); //结束进程
+                ps[i].Dispose();
             }
         }
     }

@@ -72,8 +72,8 @@ namespace ContactInfoManagement
 
         private void btn_Send_Click(object sender, EventArgs e)
         {
-            // Blocks repeat clicks while both saves run. The button is turned back on only after
-            // both saves and the reload complete.
+            // Blocks repeat clicks while both saves run. The button is turned back on after both
+            // saves and the reload, or after a failure so the user can try again.
             this.btn_Send.Enabled = false;
             using (DMBaseEntities4SqlLite entities = new DMBaseEntities4SqlLite())
             {
@@ -107,6 +107,7 @@ namespace ContactInfoManagement
                     {
                         MessageBox.Show("内部异常，消息发送失败");
                         Console.WriteLine(exception);
+                        this.btn_Send.Enabled = true;
                     }
                 }
             }
@@ -114,7 +115,7 @@ namespace ContactInfoManagement
 
         private void btn_Cancel_Click(object sender, EventArgs e)
         {
-            this.rtxt_MessageContext.Clear();
+            this.txt_MessageContext.Clear();
         }
 
         protected override void Dispose(bool disposing)

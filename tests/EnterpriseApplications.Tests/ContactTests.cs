@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -98,6 +99,43 @@ namespace EnterpriseApplications.Tests
         }
 
         [SkippableFact]
+        public void WithoutAUserOrServerRecommendFailsAndTheCheckShowsOneBoxAtATime()
+        {
+            using (var db = new TestDatabase())
+            {
+                db.Execute("insert into ContacterList values ('friend@example.com','朋友','138','甲公司')");
+                MainForm form = null;
+                Assert.Equal(new[] { "内部异常，读取本地用户信息失败" }, Ui.MessageBoxes(() => form = new MainForm()));
+                using (form)
+                {
+                    form.Show();
+                    ((DataGridViewCheckBoxCell)Grid(form).Rows[0].Cells["Column3"]).EditingCellFormattedValue = true;
+                    var recommend = Ui.Find<Button>(form, "btn_recommand");
+                    Assert.Equal(new[] { "推荐邮件发送失败（仍是勾选状态表示失败的邮件）" }, Ui.MessageBoxes(recommend.PerformClick));
+                    Assert.True(recommend.Enabled);
+                    Assert.Empty(Ui.MessageBoxes(() => Ui.Call(form, "checkTimer_Tick", null, EventArgs.Empty)));
+                }
+                db.Execute("insert into UserInfo values (@p0,'me@example.com','localhost','pw')", DocumentManagerCommon.Utilities.GetMacAddress());
+                db.Execute("drop table server.Messages");
+                using (var form2 = new MainForm())
+                {
+                    form2.Show();
+                    var checkTimer = (System.Windows.Forms.Timer)typeof(MainForm).GetField("CheckTimer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form2);
+                    var runningWhileShown = new List<bool>();
+                    using (var probe = new System.Windows.Forms.Timer { Interval = 30 })
+                    {
+                        probe.Tick += (sender, e) => { if (Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm")) runningWhileShown.Add(checkTimer.Enabled); };
+                        probe.Start();
+                        Assert.Equal(new[] { "内部异常，消息发送失败" }, Ui.MessageBoxes(() => Ui.Call(form2, "checkTimer_Tick", null, EventArgs.Empty)));
+                    }
+                    Assert.NotEmpty(runningWhileShown);
+                    Assert.DoesNotContain(true, runningWhileShown);
+                    Assert.True(checkTimer.Enabled);
+                }
+            }
+        }
+
+        [SkippableFact]
         public void ContextMenuShowsRecordsAndMessagesAndDeletesImportsAndExportsContacts()
         {
             using (var db = Contacts())
@@ -124,6 +162,10 @@ namespace EnterpriseApplications.Tests
                 var history = Ui.Find<RichTextBox>(messages, "rtxt_MessageContext").Text;
                 Assert.True(history.IndexOf("新消息") < history.IndexOf("旧消息") && history.StartsWith("我"));
                 Assert.Equal("新消息", db.Scalar("select MessageContent from server.Messages where MessageType=1 and ContacterID='friend@example.com'"));
+                Ui.Find<TextBox>(messages, "txt_MessageContext").Text = "草稿";
+                Ui.Find<Button>(messages, "btn_Cancel").PerformClick();
+                Assert.Equal("", Ui.Find<TextBox>(messages, "txt_MessageContext").Text);
+                Assert.Equal(history, Ui.Find<RichTextBox>(messages, "rtxt_MessageContext").Text);
                 messages.Close();
 
                 var exported = Path.Combine(db.Folder, "contacts.xml");
