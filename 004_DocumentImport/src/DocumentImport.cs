@@ -65,13 +65,14 @@ namespace DocumentImport
                 var groupby = from g in listUserDocument
                               group g by g.FileType;
 
-                // Each listed file gets the TypeID and GroupID of the system type whose Suffix
-                // equals its FileType. Files with no matching suffix keep their defaults.
+                // Each listed file gets the TypeID and GroupID of the system type whose Suffix (or
+                // one of its suffixes, as in ".doc|.docx") equals its FileType. Files with no
+                // matching suffix keep their defaults.
                 foreach (var item in entitylist)
                 {
                     foreach (var subitem in groupby)
                     {
-                        if (subitem.Key == item.Suffix)
+                        if (item.Suffix.Split('|').Contains(subitem.Key))
                         {
                             foreach (var documentitem in subitem)
                             {
@@ -186,7 +187,10 @@ namespace DocumentImport
                 return;
             }
 
-            this.backgroundWorker1.RunWorkerAsync();
+            // The worker gets the grid's values read here, on the UI thread (the tick as edited), so
+            // it does not touch the grid while the user can still change it.
+            this.backgroundWorker1.RunWorkerAsync(dataGridFileInfo.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>()
+                .Select(c => c.ColumnIndex == 0 ? c.EditedFormattedValue : c.Value).ToArray()).ToList());
         }
 
         private delegate void SetValueInLabel(string importedcount, string filename);
@@ -249,26 +253,27 @@ namespace DocumentImport
                     // Every record in this run is stamped with the same machine code.
                     string machinecode = DocumentManagerCommon.Utilities.GetMacAddress();
 
-                    for (int i = 0; i < dataGridFileInfo.Rows.Count; i++)
+                    List<object[]> rows = (List<object[]>)e.Argument;
+                    for (int i = 0; i < rows.Count; i++)
                     {
-                        string val = dataGridFileInfo.Rows[i].Cells[0].EditedFormattedValue.ToString();
+                        string val = rows[i][0].ToString();
                         if (val == "True")
                         {
                             DMCommon4SqlLite.UserDocuments item = new DMCommon4SqlLite.UserDocuments();
                             // Cell indexes follow the designer column order: 0 checkbox, 1
                             // FileName, 2 FileSize, 6 FilePath, 7 TypeID.
-                            item.DocName = dataGridFileInfo.Rows[i].Cells[1].Value.ToString();
+                            item.DocName = rows[i][1].ToString();
                             long docsize;
                             // If the value does not parse, DocSize keeps its default.
-                            if (long.TryParse(dataGridFileInfo.Rows[i].Cells[2].Value.ToString(), out docsize))
+                            if (long.TryParse(rows[i][2].ToString(), out docsize))
                             {
                                 item.DocSize = docsize;
                             }
-                            item.CreateDate = (DateTime)dataGridFileInfo.Rows[i].Cells[5].Value;
-                            item.ModifyDate = (DateTime)dataGridFileInfo.Rows[i].Cells[4].Value;
-                            item.DocPath = dataGridFileInfo.Rows[i].Cells[6].Value.ToString();
+                            item.CreateDate = (DateTime)rows[i][5];
+                            item.ModifyDate = (DateTime)rows[i][4];
+                            item.DocPath = rows[i][6].ToString();
                             long typeid;
-                            if (long.TryParse(dataGridFileInfo.Rows[i].Cells[7].Value.ToString(), out typeid))
+                            if (long.TryParse(rows[i][7].ToString(), out typeid))
                             {
                                 item.TypeID = typeid;
                             }
@@ -330,7 +335,7 @@ namespace DocumentImport
             }
             catch (Exception ex)
             {
-                throw ex.InnerException;
+                throw ex.InnerException ?? ex;
             }
         }
 
@@ -344,6 +349,17 @@ namespace DocumentImport
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                // Nothing of a failed run counts as imported: the list keeps its rows.
+                listi.Clear();
+                ImportTimer.Stop();
+                setLabelValue("", "");
+                this.button1.Text = "确定导入";
+                this.button1.Enabled = true;
+                MessageBox.Show("内部异常，导入失败：" + e.Error.Message);
+                return;
+            }
             IsImproted = true;
 
             setLabelValue("", "");
@@ -373,6 +389,8 @@ namespace DocumentImport
             dataGridFileInfo.BindingContext = new BindingContext();
             dataGridFileInfo.DataSource = new List<UserDocument>();
             dataGridFileInfo.DataSource = listUserDocument;
+            // The new rows have no tick and no lock: they are set again as at the start.
+            DocumentImport_Load(this, EventArgs.Empty);
 
             this.button1.Text = "确定导入";
             this.button1.Enabled = true;
@@ -501,7 +519,7 @@ namespace DocumentImport
             }
             catch (Exception ex)
             {
-                throw ex.InnerException;
+                throw ex.InnerException ?? ex;
             }
         }
 
@@ -532,6 +550,7 @@ namespace DocumentImport
             }
 
             ImportTimer.Interval = 100;
+            ImportTimer.Tick -= new EventHandler(ImportTimer_Tick);
             ImportTimer.Tick += new EventHandler(ImportTimer_Tick);
             ImportStartTime = DateTime.Now;
             lbSpendTime.Text = "扫描用时： " + TimeSpan.Zero.ToString(@"hh\:mm\:ss\:f");

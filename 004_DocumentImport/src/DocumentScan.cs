@@ -78,10 +78,11 @@ namespace DocumentImport
                     docType.TypeID = doc.TypeID;
                     docType.TypeName = doc.TypeName;
                     // The suffix is kept as "*" plus the lowercased database value, so ".pdf"
-                    // becomes "*.pdf". Later code strips the "*" to compare with
-                    // FileInfo.Extension, which includes the dot, so database suffixes need the
-                    // leading dot to match.
-                    docType.Suffix = "*" + doc.Suffix.ToLower();
+                    // becomes "*.pdf", and each part of a value with several suffixes gets its
+                    // "*": ".doc|.docx" becomes "*.doc|*.docx". Later code strips the "*" to
+                    // compare with FileInfo.Extension, which includes the dot, so database
+                    // suffixes need the leading dot to match.
+                    docType.Suffix = "*" + doc.Suffix.ToLower().Replace("|", "|*");
                     docType.GroupID = doc.GroupID;
                     serchDocType.Add(docType);
                 }
@@ -116,9 +117,10 @@ namespace DocumentImport
                         // The serializer type must match the List<UserDocument> that the worker
                         // writes.
                         XmlSerializer xs = new XmlSerializer(listUserDocument.GetType());
-                        FileStream fs = new FileStream(FolderPath + "\\ScanFileInfo.xml", FileMode.Open, FileAccess.Read);
-                        listUserDocument = xs.Deserialize(fs) as List<UserDocument>;
-                        fs.Close();
+                        using (FileStream fs = new FileStream(FolderPath + "\\ScanFileInfo.xml", FileMode.Open, FileAccess.Read))
+                        {
+                            listUserDocument = xs.Deserialize(fs) as List<UserDocument>;
+                        }
                         BindGridview();
                     }
                     catch (Exception ex)
@@ -253,7 +255,10 @@ namespace DocumentImport
             }
 
             XmlSerializer x = new XmlSerializer(listUserDocument.GetType());
-            x.Serialize(new FileStream(FolderPath + "\\ScanFileInfo.xml", FileMode.Create), listUserDocument);
+            using (FileStream fs = new FileStream(FolderPath + "\\ScanFileInfo.xml", FileMode.Create))
+            {
+                x.Serialize(fs, listUserDocument);
+            }
             #endregion
         }
 
@@ -295,8 +300,9 @@ namespace DocumentImport
 
             foreach (DocumentType dt in serchDocType)
             {
-                // Drops the leading "*" so that ".pdf" compares with UserDocument.FileType.
-                string fileType = dt.Suffix.Substring(1, dt.Suffix.Length - 1);
+                // Drops the "*"s so that ".pdf" compares with UserDocument.FileType; a type with
+                // several suffixes shows them as ".doc|.docx" and counts the files of each.
+                string fileType = dt.Suffix.Replace("*", "");
                 DataRow row = tabAllInfo.NewRow();
                 row["TypeName"] = dt.TypeName;
                 row["FileType"] = fileType;
@@ -304,9 +310,9 @@ namespace DocumentImport
                 // When no file of a type was found, FileCount is left empty for that row.
                 foreach (var g in allFileInfoByFiletype)//找到这种文件类型在文件列表中的数量
                 {
-                    if (g.Key == fileType)
+                    if (fileType.Split('|').Contains(g.Key))
                     {
-                        row["FileCount"] = g.Count().ToString();
+                        row["FileCount"] = (Convert.ToInt32(row["FileCount"] as string) + g.Count()).ToString();
                     }
 
                 }
@@ -425,9 +431,9 @@ namespace DocumentImport
                     {
                         #region ---根据扫描到的文件后缀名把扫描到的文件加入返回值---
                         FileInfo fileinfo = new FileInfo(file);
-                        // tc is above zero when the lowercased extension equals a group 1 suffix
-                        // with its "*" removed.
-                        int tc = imageTypes.Where(p => p.Suffix.Substring(1) == fileinfo.Extension.ToLower()).Count();
+                        // tc is above zero when "*" plus the lowercased extension is one of the
+                        // suffixes of a group 1 type.
+                        int tc = imageTypes.Where(p => p.Suffix.Split('|').Contains("*" + fileinfo.Extension.ToLower())).Count();
                         long len = fileinfo.Length;
                         bool IsImportFile = true;
 
@@ -623,11 +629,10 @@ namespace DocumentImport
                                                 group g by g.FileType;//按文件类型分组
                     foreach (var g in allFileInfoByFiletype)//找到这种文件类型的所有文件
                     {
-                        // Keys are unique after grouping, so the first match is the only one.
-                        if (g.Key == str)
+                        // A type with several suffixes (".doc|.docx") takes the files of each.
+                        if (str.Split('|').Contains(g.Key))
                         {
                             formData.AddRange(g.ToList());
-                            break;
                         }
 
                     }

@@ -16,9 +16,9 @@ namespace DocumentImport
             foreach (string arg in args)
             {
                 Console.WriteLine(arg);
-                // The first argument starting with "Driver" in any case wins. The text after its
+                // The first argument starting with "Driver;" in any case wins. The text after its
                 // first ';' must match a DriveInfo name exactly, e.g. "Driver;D:\" gives "D:\".
-                if (arg.StartsWith("Driver", StringComparison.CurrentCultureIgnoreCase))
+                if (arg.StartsWith("Driver;", StringComparison.CurrentCultureIgnoreCase))
                 {
                     System.Windows.Forms.Application.Run(new DocumentScan(arg.Split(';')[1]));
                     return;

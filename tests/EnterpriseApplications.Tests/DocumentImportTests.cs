@@ -31,6 +31,9 @@ namespace EnterpriseApplications.Tests
                 db.File4("docs/skipped/c.txt");
                 db.File4("docs/small.jpg");
                 db.File4("docs/big.png", new string('x', 30000));
+                db.File4("docs/x.md");
+                db.File4("docs/sub/y.markdown");
+                db.Execute("insert into SystemDocumentType values (20,'Markdown','.md|.markdown',2,NULL)");
                 db.Execute("insert into UnscanFolder(FolderPath,IsChildUnscan) values ('skipped',1)");
                 var root = Path.Combine(db.Folder, "docs") + Path.DirectorySeparatorChar;
                 try
@@ -43,8 +46,16 @@ namespace EnterpriseApplications.Tests
                         Assert.Null(counts[".png"]);
                         Assert.Null(counts[".jpg"]);
                         Assert.Null(counts[".pdf"]);
+                        Assert.Equal("2", counts[".md|.markdown"]);
+                        var row = Ui.Find<DataGridView>(scan, "dataGridScanInfo").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["类型"].Value == ".md|.markdown");
+                        row.Cells[0].Value = true;
+                        Ui.Dialog<DocumentImport.DocumentImport>(() => Ui.Find<Button>(scan, "button1").PerformClick(), import =>
+                        {
+                            Assert.Equal(new[] { "20:x.md", "20:y.markdown" }, import.listUserDocument.Select(d => d.TypeID + ":" + d.FileName).OrderBy(n => n));
+                            import.Close();
+                        });
                     }
-                    Assert.Equal(2, ScannedFiles().Count);
+                    Assert.Equal(4, ScannedFiles().Count);
                     db.Execute("update SystemConfiguration set ConfigurationValue='0' where ConfigurationKey='SystemDiskPictureLimit'");
                     using (var scan = new DocumentScan(root))
                     {
@@ -84,6 +95,7 @@ namespace EnterpriseApplications.Tests
                 {
                     using (var scan = new DocumentScan(docs + "/"))
                         scan.Show();
+                    using (new FileStream(ScanXml, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
                     Assert.Contains("a.txt", ScannedFiles().Select(f => f.FileName));
                     Assert.DoesNotContain(ScannedFiles(), f => f.FilePath.Contains("loop"));
                     var listed = new FolderExplorer().ListFiles(docs, "*.txt").ToList();
@@ -164,6 +176,75 @@ namespace EnterpriseApplications.Tests
                 Assert.Equal(2, db.Count("select count(*) from UserDocuments"));
                 Assert.Equal(db.Scalar("select FolderID from OSFolder where FolderName='docs'"), db.Scalar("select ParentID from OSFolder where FolderName='报告'"));
                 Assert.Equal("报告", db.Scalar("select FolderName from OSFolder join DocumentOSFolderMapping1 m using(FolderID) join UserDocuments using(DocumentID) where DocName='年度报告.docx'"));
+            }
+        }
+
+        private static List<UserDocument> Listed(TestDatabase db, params string[] names)
+        {
+            return names.Select(n => new FileInfo(db.File4(n))).Select(f => new UserDocument
+            {
+                FileName = f.Name, FileType = f.Extension, ModifyDate = f.LastWriteTime, CreateDate = f.CreationTime, FilePath = f.DirectoryName + Path.DirectorySeparatorChar
+            }).ToList();
+        }
+
+        [SkippableFact]
+        public void ImportLeavesUntickedRowsTickableAndImportedOnesLocked()
+        {
+            using (var db = new TestDatabase())
+            {
+                var files = Listed(db, "a.txt", "b.txt", "c.txt");
+                db.Execute("insert into UserDocuments(DocName,DocPath,DocSize,ModifyDate,CreateDate,Flag,TypeID,MachineCode,IsUpload) values ('a.txt',@p0,1,'2026-01-01','2026-01-01',0,6,'m',0)", files[0].FilePath);
+                using (var form = new DocumentImport.DocumentImport { listUserDocument = files })
+                {
+                    form.Show();
+                    var grid = Ui.Find<DataGridView>(form, "dataGridFileInfo");
+                    grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == "c.txt").Cells[0].Value = false;
+                    Assert.Empty(Import(form));
+                    Assert.Equal("a.txt,b.txt", db.Scalar("select group_concat(DocName) from (select DocName from UserDocuments order by 1)"));
+                    Ui.Call(form, "llbConverse_LinkClicked", null, null);
+                    Assert.Equal(new[] { "a.txt:True:False", "c.txt:False:False" }, grid.Rows.Cast<DataGridViewRow>()
+                        .Select(r => r.Cells[1].Value + ":" + r.ReadOnly + ":" + Convert.ToBoolean(r.Cells[0].Value)));
+                }
+            }
+        }
+
+        [SkippableFact]
+        public void ATickChangedWhileImportingDoesNotChangeTheImport()
+        {
+            using (var db = new TestDatabase())
+            using (var form = new DocumentImport.DocumentImport { listUserDocument = Listed(db, "a.txt", "b.txt") })
+            {
+                form.Show();
+                var button = Ui.Find<Button>(form, "button1");
+                Assert.Equal(new[] { "选择的文件已全部导入完毕！" }, Ui.MessageBoxes(() =>
+                {
+                    button.PerformClick();
+                    Ui.Find<DataGridView>(form, "dataGridFileInfo").Rows[1].Cells[0].Value = false;
+                    while (!form.IsDisposed && !button.Enabled) Application.DoEvents();
+                }));
+                Assert.Equal(2, db.Count("select count(*) from UserDocuments"));
+            }
+        }
+
+        [SkippableFact]
+        public void FailedImportKeepsItsRowsAndSaysWhy()
+        {
+            using (var db = new TestDatabase())
+            {
+                db.Execute("create trigger refuse before insert on UserDocuments begin select raise(abort, 'refused'); end");
+                using (var form = new DocumentImport.DocumentImport { listUserDocument = Listed(db, "a.txt") })
+                {
+                    form.Show();
+                    Assert.Contains("refused", Import(form).Single());
+                    Assert.Equal(1, Ui.Find<DataGridView>(form, "dataGridFileInfo").Rows.Count);
+                    Assert.True(Ui.Find<Button>(form, "button1").Enabled);
+                    Assert.Equal(0, db.Count("select count(*) from UserDocuments"));
+                    // A store command's own error (no inner exception) reaches the message too.
+                    db.Execute("drop trigger refuse");
+                    db.Execute("create trigger refuse before delete on OSFolder begin select raise(abort, 'kept'); end");
+                    db.Execute("insert into OSFolder(FolderName,ParentID,FolderPath,MachineCode) values ('x',0,'/x/','m')");
+                    Assert.Contains("kept", Import(form).Single());
+                }
             }
         }
 
