@@ -50,6 +50,7 @@ namespace DocumentMoving
             // 100 ms matches the tenths digit shown by the "f" in the format at 66.
             MovementTimer.Interval = 100;
             MoveStartTime = DateTime.Now;
+            MovementTimer.Tick -= new EventHandler(movementTimer_Tick);
             MovementTimer.Tick += new EventHandler(movementTimer_Tick);
         }
 
@@ -292,7 +293,7 @@ namespace DocumentMoving
 
         private void getFileObject4Move()
         {
-            processText.Text = "";
+            Invoke(new MethodInvoker(() => processText.Text = ""));
             fileMoveWorker.ReportProgress(0, "");
             long totalSize = 0;
 
@@ -340,6 +341,7 @@ namespace DocumentMoving
                     MoveWaitTimeSpan += DateTime.Now - MoveMoveWaitTime;
                     IsRunning = true;
                     IsMoveCancel = false;
+                    IsMoveSuccess = true;
 
                     setListValue("开始整理....");
                     var copyResult = copyFile2OtherPlace(fileList4Move);
@@ -359,7 +361,7 @@ namespace DocumentMoving
 
                     if (IsMoveSuccess)
                     {
-                        setListValue("你的文件已经全部复制到新的文管大师目录下（" + destPath + "），以后将直接在新目录中操作您的文件，原文件仍然保存以备恢复。");
+                        setListValue("你的文件已经全部复制到新的文管大师目录下（" + Path.Combine(SelectedDriver, ConfigurationManager.AppSettings["MoveTargetFolder"]) + "），以后将直接在新目录中操作您的文件，原文件仍然保存以备恢复。");
                     }
                 }
                 else
@@ -368,6 +370,11 @@ namespace DocumentMoving
                     IsRunning = true;
                     IsMoveCancel = true;
                 }
+            }
+            else
+            {
+                MessageBox.Show("不能执行操作，所选驱动器不存在或空间不足");
+                IsMoveCancel = true;
             }
         }
 
@@ -444,6 +451,11 @@ namespace DocumentMoving
 
                 try
                 {
+                    // The connection is opened explicitly so that one transaction spans the
+                    // deletes, every SaveChanges call below and the final commit.
+                    context.Connection.Open();
+                    transaction = context.Connection.BeginTransaction();
+
                     //save user folder
                     if (!IsMoved())
                     {
@@ -455,16 +467,11 @@ namespace DocumentMoving
 
                     context.ExecuteStoreCommand("delete from OSFolder");//添加新存储的基本目录
 
-                    // The connection is opened explicitly so that one transaction spans every
-                    // SaveChanges call below and the final commit.
-                    context.Connection.Open();
-                    transaction = context.Connection.BeginTransaction();
-
                     strUserFolder = ConfigurationManager.AppSettings["MoveTargetFolder"];
 
                     int i = 0;
 
-                    macAddress = string.Empty;
+                    macAddress = Utilities.GetMacAddress();
 
                     Dictionary<string, long> folderIdDic = new Dictionary<string, long>();
 
@@ -615,6 +622,8 @@ namespace DocumentMoving
                                 }
                                 catch (System.Exception ex)
                                 {
+                                    // A file that was not copied keeps its name.
+                                    docDestPathDic4Update.Remove(document.DocumentID);
                                     setListValue("失败：" + sourceDocPath);
                                     i++;
 
@@ -813,7 +822,7 @@ namespace DocumentMoving
 
                 string newFileName = fileNameWithoutExt + "_" + Path.GetRandomFileName() + ext;
 
-                destPath = destPath.Replace(fileName, newFileName);
+                destPath = Path.Combine(Path.GetDirectoryName(destPath), newFileName);
 
                 if (!docDestPathDic.ContainsKey(documentId))
                 {
@@ -867,10 +876,12 @@ namespace DocumentMoving
             btn_StartMove.Text = "开始整理";
             MovementTimer.Stop();
 
-            // IsMoveCancel covers both the folder-exists abort and a "No" in the confirmation
-            // dialog.
+            // IsMoveCancel covers the folder-exists abort, a missing or full drive and a "No" in
+            // the confirmation dialog; IsMoveSuccess is false when the copy step rolled back.
             if (IsMoveCancel)
                 lbx_Info.Items.Add("搬家操作被取消!");
+            else if (!IsMoveSuccess)
+                MessageBox.Show("文件移动出错，请重新整理！");
             else
             {
                 lbx_Info.Items.Add("整理完毕!");

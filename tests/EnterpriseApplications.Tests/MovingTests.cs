@@ -67,12 +67,39 @@ namespace EnterpriseApplications.Tests
                     Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 9), File.GetLastWriteTime(Path.Combine(folder, "a.txt")));
                     Assert.True(File.Exists(Path.Combine(Target, "文档", "PDF文档", "2025", "c.pdf")));
                     Assert.Equal("项目:0|子项:1|非基本目录:0", db.Scalar("select group_concat(FolderName||':'||ParentID,'|') from UserFolder"));
+                    Assert.Equal(0, db.Count("select count(*) from UserFolder where MachineCode is not @p0", Utilities.GetMacAddress()));
                     Assert.Equal("1:项目|2:子项|3:非基本目录", db.Scalar("select group_concat(DocumentID||':'||FolderName,'|') from (select * from DocumentFolderMapping join UserFolder using(FolderID) order by DocumentID)"));
                     Assert.Equal(3, db.Count("select count(*) from UserDocuments where Flag=98 and DocPath like @p0", Target + "/文档/%" + Path.DirectorySeparatorChar));
                     Assert.Equal(0, db.Count("select count(*) from OSFolder where FolderPath not like @p0", "%" + Path.DirectorySeparatorChar));
                     Assert.Equal(copies[1], db.Scalar("select DocName from UserDocuments where DocumentID=3"));
                     Assert.Equal("1:2025|2:2025|3:2025", db.Scalar("select group_concat(DocumentID||':'||FolderName,'|') from (select * from DocumentOSFolderMapping1 join OSFolder using(FolderID) order by DocumentID)"));
                     Assert.Equal(Target + "|1", db.Scalar("select max(case when ConfigurationKey='ManageFolder' then ConfigurationValue end)||'|'||max(case when ConfigurationKey='IsMoved' then ConfigurationValue end) from SystemConfiguration"));
+                }
+                finally
+                {
+                    if (Directory.Exists(Target)) Directory.Delete(Target, true);
+                }
+            }
+        }
+
+        [SkippableFact]
+        public void AFailedMoveKeepsTheFoldersAndSaysSoAndTheNextMoveSucceeds()
+        {
+            using (var db = Documents())
+            using (var form = new StartMove())
+            {
+                try
+                {
+                    form.Show();
+                    db.Execute("insert into UserFolder(FolderName,ParentID,CreateDate,MachineCode) values ('旧主题',0,'2025-01-01','m')");
+                    db.Execute("create trigger refuse before insert on UserFolder begin select raise(abort, 'refused'); end");
+                    Assert.Equal(new[] { "文件将被移动到新的目录,确定要执行吗?", "文件移动出错，请重新整理！" }, Move(form, Path.Combine(db.Folder, "topics")));
+                    Assert.Equal("旧主题|other:3", db.Scalar("select (select group_concat(FolderName) from UserFolder)||'|'||(select group_concat(FolderName||':'||DocumentID) from OSFolder join DocumentOSFolderMapping1 using(FolderID))"));
+                    db.Execute("drop trigger refuse");
+                    // other/a.txt is open elsewhere: its copy (renamed, as a.txt is taken) fails, and it keeps its name and place.
+                    using (new FileStream(Path.Combine(db.Folder, "other", "a.txt"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                        Assert.Equal(new[] { "文件将被移动到新的目录,确定要执行吗?", "整理完毕，文件被移动到目录 " + Target + "\\！" }, Move(form, Path.Combine(db.Folder, "topics")));
+                    Assert.Equal("a.txt|0|" + db.Folder + "/other/", db.Scalar("select DocName||'|'||Flag||'|'||DocPath from UserDocuments where DocumentID=3"));
                 }
                 finally
                 {
@@ -133,6 +160,15 @@ namespace EnterpriseApplications.Tests
                 {
                     Directory.Delete(Target, true);
                 }
+                // The chosen drive is gone by the time the move starts.
+                form.SelectedDriver = "/ea-tests-gone/";
+                var button = Ui.Find<Button>(form, "btn_StartMove");
+                Assert.Equal(new[] { "不能执行操作，所选驱动器不存在或空间不足" }, Ui.MessageBoxes(() =>
+                {
+                    form.RunWorkerAsync();
+                    while (button.Text != "开始整理") Application.DoEvents();
+                }));
+                Assert.Equal("搬家操作被取消!", list.Items.Cast<string>().Last());
                 Assert.Equal(3, db.Count("select count(*) from UserDocuments where Flag=0"));
                 Assert.Equal(0, db.Count("select count(*) from UserFolder"));
             }
