@@ -420,7 +420,7 @@ namespace DocumentSearch
                     if (doc != null)
                     {
                         // Deleting only marks the record with Flag 99, so the row stays in the
-                        // table. MainBoardSearch filters 99 out.
+                        // table. Both searches filter 99 out.
                         doc.Flag =99;
                     }
 
@@ -638,9 +638,9 @@ namespace DocumentSearch
             dt.Columns.Add("DocumentID");
             dt.Columns.Add("Outline");
 
-            // "1=1" lets every later condition start with " AND" whether or not an earlier one was
-            // added.
-            String query = "SELECT * FROM UserDocuments WHERE 1=1";
+            // Deleted records (Flag 99) are left out, as in MainBoardSearch; every later condition
+            // starts with " AND".
+            String query = "SELECT * FROM UserDocuments WHERE Flag<>99";
 
             //查询参数
             List<object> parameters = new List<object>();
@@ -753,6 +753,7 @@ namespace DocumentSearch
 
                 dt.Rows.Add(dr);
             }
+            _db.Dispose();
 
             // Setting DataSource raises DataBindingComplete, which shades the read-only rows.
             dgvList.DataSource = dt;
@@ -810,6 +811,9 @@ namespace DocumentSearch
                         dr["Flag"] = "无限制";
                         break;
                     case 1:
+                        dr["Flag"] = "只读";
+                        break;
+                    case 97:
                         dr["Flag"] = "只读";
                         break;
                     default:

@@ -37,6 +37,8 @@ namespace DocumentSearch
         void ucSelectNode_Load(object sender, EventArgs e)
         {
             BindTree();
+            // The context lives as long as the dialog.
+            this.FormClosed += (s, a) => context.Dispose();
         }
 
         private void BindTree()

@@ -51,7 +51,7 @@ namespace EnterpriseApplications.Tests
                     Ui.Find<DateTimePicker>(form, "dtpStart").Value = new DateTime(2026, 12, 5);
                     Ui.Find<DateTimePicker>(form, "dtpEnd").Value = new DateTime(2026, 12, 5);
                     form.SearchDocument();
-                    Assert.Equal(new[] { "gone report.doc", "plan.doc" }, Names(form));
+                    Assert.Equal(new[] { "plan.doc" }, Names(form));
 
                     Ui.Find<ComboBox>(form, "cbScope").SelectedValue = 6L;
                     Ui.Find<ComboBox>(form, "cbDate").SelectedValue = 0;
@@ -77,6 +77,7 @@ namespace EnterpriseApplications.Tests
                     Assert.Equal("report.txt", shaded.Single().Cells["colFileName"].Value);
                     Ui.MessageBoxes(() => Ui.Call(form, "tsmiDelete_Click", null, EventArgs.Empty), DialogResult.Yes);
                     Assert.Equal(99L, db.Scalar("select Flag from UserDocuments where DocumentID=1"));
+                    Assert.Equal(new[] { "plan.doc" }, Names(form));
                 }
             }
         }
