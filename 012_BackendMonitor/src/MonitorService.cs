@@ -181,8 +181,13 @@ namespace BackendMonitor
 
 		private void WriteFileSystemLog(String ObjectName, String EventStyle)
 		{
+			// A watched folder can hold the program's own folder (a drive root, say): its files,
+			// the database among them, are not logged, or each write would log again. The folder is
+			// the application base, also where a host such as mono-service starts the service.
+			if (ObjectName.ToUpper().StartsWith(AppDomain.CurrentDomain.BaseDirectory.ToUpper()))
+				return;
 			// This is called on watcher threads, and each event opens its own context. A failed
-			// insert goes only to the console, so that event is not stored.
+			// insert goes to the service's event log, so that event is not stored.
 			using (DMCommon4SqlLite.DMBaseEntities4SqlLite db = new DMCommon4SqlLite.DMBaseEntities4SqlLite())
 			{
 				try
@@ -199,7 +204,7 @@ namespace BackendMonitor
 				}
 				catch (Exception ex)
 				{
-					Console.WriteLine(ex);
+					EventLog.WriteEntry(ex.ToString(), EventLogEntryType.Error);
 				}
 			}
 		} 

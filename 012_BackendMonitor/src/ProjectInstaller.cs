@@ -25,9 +25,10 @@ namespace BackendMonitor
 		private void ProjectInstaller_BeforeUninstall(object sender, InstallEventArgs e)
 		{
 			// Stops the service before its registration is removed, using the same service name as
-			// the install step.
+			// the install step. A service that is already stopped cannot be stopped again.
 			ServiceController SC = new ServiceController("DocumentMonitorService");
-			SC.Stop();
+			if (SC.Status != ServiceControllerStatus.Stopped)
+				SC.Stop();
 			SC.Dispose();
 		}
 

@@ -52,6 +52,8 @@ namespace UserFolderManagement
         void ucSelectNode_Load(object sender, EventArgs e)
         {
             BindTree();
+            // The context lives as long as the dialog.
+            this.FormClosed += (s, a) => context.Dispose();
         }
 
         private void BindTree()

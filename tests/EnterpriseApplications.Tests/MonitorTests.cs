@@ -89,6 +89,45 @@ namespace EnterpriseApplications.Tests
         }
 
         [SkippableFact]
+        public void AWatchedFolderAboveTheProgramLogsNoneOfItsOwnFiles()
+        {
+            using (var db = new TestDatabase())
+            {
+                db.Execute("insert into MonitorFolder(FolderPath,IsChildFolderScan) values (@p0,1)", db.Folder);
+                Flags(db, "True");
+                // The monitor runs from a copy of the program in a folder below the watched one.
+                var app = Path.Combine(db.Folder, "app");
+                Directory.CreateDirectory(app);
+                var bin = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "bin");
+                foreach (var file in Directory.GetFiles(bin).Where(f => f.EndsWith(".dll") || Path.GetFileName(f).StartsWith("BackendMonitor.exe")).Append(Path.Combine(db.Folder, "DocumentmanagerBase.db")))
+                    File.Copy(file, Path.Combine(app, Path.GetFileName(file)));
+                Func<string, long> count = sql =>
+                {
+                    using (var connection = new System.Data.SQLite.SQLiteConnection("data source=" + Path.Combine(app, "DocumentmanagerBase.db")))
+                    using (var command = new System.Data.SQLite.SQLiteCommand(sql, connection))
+                    {
+                        connection.Open();
+                        command.Parameters.AddWithValue("@app", app + "/%");
+                        return Convert.ToInt64(command.ExecuteScalar());
+                    }
+                };
+                var monitor = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "BackendMonitor.exe /debug") { WorkingDirectory = app, UseShellExecute = false });
+                try
+                {
+                    for (var i = 0; i < 100 && count("select count(*) from FileSystemLog where ObjectName like '%a.txt'") == 0; i++, Thread.Sleep(200)) db.File4("watched/a.txt", i.ToString());
+                    Thread.Sleep(2000);
+                }
+                finally
+                {
+                    monitor.Kill();
+                    monitor.WaitForExit();
+                }
+                Assert.NotEqual(0, count("select count(*) from FileSystemLog where ObjectName like '%a.txt'"));
+                Assert.Equal(0, count("select count(*) from FileSystemLog where ObjectName like @app"));
+            }
+        }
+
+        [SkippableFact]
         public void ConfigDialogSavesPathsAndFlagsOnOkOnly()
         {
             using (var db = new TestDatabase())
