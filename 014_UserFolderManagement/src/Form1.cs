@@ -271,7 +271,9 @@ namespace UserFolderManagement
                         }
                     }
                 }
-                tvwNoMove.Nodes[0].Expand();
+                // With no folder left to show the tree stays empty.
+                if (tvwNoMove.Nodes.Count > 0)
+                    tvwNoMove.Nodes[0].Expand();
             }
             catch (Exception)
             {
@@ -982,15 +984,21 @@ namespace UserFolderManagement
                             //更新关系表中的文件状态为99
                             foreach (UserDocuments document in files)
                             {
-                                // Documents in the whole subtree are marked 99, but mapping rows
-                                // are removed only for SelectNodeID itself.
+                                // Documents in the whole subtree are marked 99. The mapping rows of
+                                // the subtree's other topics go with their rows (schema trigger).
                                 db.ExecuteStoreCommand("update UserDocuments set Flag=@Flag where DocumentID=@DocumentID;", new System.Data.SQLite.SQLiteParameter("Flag", 99L), new System.Data.SQLite.SQLiteParameter("DocumentID", document.DocumentID));
                             }
 
                             db.ExecuteStoreCommand("DELETE from documentFolderMapping where FolderID=@FolderID", new System.Data.SQLite.SQLiteParameter("FolderID", SelectNodeID));
                         }
-                        db.ExecuteStoreCommand("DELETE from UserFolder where FolderID=@FolderID", new System.Data.SQLite.SQLiteParameter("FolderID", SelectNodeID));
-                        db.ExecuteStoreCommand("DELETE from UserFolder where ParentID=@ParentID", new System.Data.SQLite.SQLiteParameter("ParentID", SelectNodeID));
+                        // Every topic of the subtree goes: FolderList holds them, filled by GetFiles
+                        // above. The root "用户主题" is no row and has no subtree there, so deleting
+                        // it removes nothing.
+                        foreach (UserFolder item in FolderList)
+                        {
+                            db.ExecuteStoreCommand("DELETE from UserFolder where FolderID=@FolderID", new System.Data.SQLite.SQLiteParameter("FolderID", item.FolderID));
+                            db.ExecuteStoreCommand("DELETE from UserFolder where ParentID=@ParentID", new System.Data.SQLite.SQLiteParameter("ParentID", item.FolderID));
+                        }
                         tran.Commit();
                     }
                 }
@@ -1080,9 +1088,9 @@ namespace UserFolderManagement
                     try
                     {
                         //查询所有子节点目录
-                        string sql = "select FolderID from OSFolder where ParentID=@FolderID";
+                        string sql = "with recursive sub(FolderID) as (select FolderID from OSFolder where ParentID=@FolderID union all select OSFolder.FolderID from OSFolder join sub on OSFolder.ParentID=sub.FolderID) select FolderID from sub";
                         var FolderID = db.ExecuteStoreQuery<long>(sql, new System.Data.SQLite.SQLiteParameter("FolderID", this.SelectNodeID)).ToList();
-                        // Only direct children are passed in, and then the node itself. Each
+                        // All folders below the node are passed in, and then the node itself. Each
                         // DeleOSFolderData call opens and commits its own transaction. If one call
                         // fails, the folders already processed stay removed. Every call also
                         // rebinds tvwNoMove and clears the file list.

@@ -185,6 +185,10 @@ namespace EnterpriseApplications.Tests
                 Assert.Equal(new[] { "确定删除此节点", "此节点存在只读文件，取消删除。" }, Ui.MessageBoxes(() => Ui.Call(form, "DelNodeMenuItem_Click", null, EventArgs.Empty)));
                 File.SetAttributes(Path.Combine(db.Folder, "docs", "b.txt"), FileAttributes.Normal);
                 File.SetAttributes(Path.Combine(db.Folder, "docs"), FileAttributes.ReadOnly);
+                db.Execute("insert into UserFolder(FolderName,ParentID,CreateDate,MachineCode) values ('孙项',2,'2026-12-01','m')");
+                tree.SelectedNode = tree.Nodes[0];
+                Assert.Equal(new[] { "确定删除此节点" }, Ui.MessageBoxes(() => Ui.Call(form, "DelNodeMenuItem_Click", null, EventArgs.Empty)));
+                Assert.Equal(5, db.Count("select count(*) from UserFolder"));
                 tree.SelectedNode = Topic(form, "其他", "项目");
                 Ui.MessageBoxes(() => Ui.Call(form, "DelNodeMenuItem_Click", null, EventArgs.Empty));
                 File.SetAttributes(Path.Combine(db.Folder, "docs"), FileAttributes.Normal);
@@ -220,6 +224,9 @@ namespace EnterpriseApplications.Tests
             using (var form = new Form1())
             {
                 db.Execute("delete from DocumentFolderMapping where DocumentID=2");
+                db.Execute("insert into OSFolder(FolderName,ParentID,FolderPath) values ('sub',1,@p0),('deep',2,@p0||'deep/');" +
+                           "insert into UserDocuments(DocName,DocPath,DocSize,ModifyDate,CreateDate,Flag,TypeID,MachineCode,IsUpload) values ('c.txt',@p0||'deep/',1,'2026-12-01','2026-12-01',0,6,'m',0);" +
+                           "insert into DocumentOSFolderMapping1 values (3,3)", db.Folder + "/docs/sub/");
                 form.Show();
                 var folders = Ui.Find<TreeView>(form, "tvwNoMove");
                 Ui.Call(form, "tvwNoMove_NodeMouseClick", null, new TreeNodeMouseClickEventArgs(folders.Nodes[0], MouseButtons.Right, 1, 0, 0));
