@@ -62,7 +62,9 @@ namespace DocumentRecycleBin
                     context.SaveChanges();
                     myTrans.Commit();
                     // No reload is needed here because every Flag 99 row was just deleted, so the
-                    // panel and both selection lists are emptied directly.
+                    // panel and both selection lists are emptied directly (a disposed box leaves
+                    // the panel).
+                    while (flpDocLabGroup.Controls.Count > 0) flpDocLabGroup.Controls[0].Dispose();
                     flpDocLabGroup.Controls.Clear();
                     IsExsit = false;
                     DocumentIDList.Clear();
@@ -116,8 +118,9 @@ namespace DocumentRecycleBin
                                                  DocPath = s.DocPath + s.DocName
                                              });
 
-                // Cleared first so a reload does not duplicate boxes. The selection lists are not
-                // touched here, so callers clear them.
+                // Cleared first so a reload does not duplicate boxes; a disposed box leaves the
+                // panel. The selection lists are not touched here, so callers clear them.
+                while (flpDocLabGroup.Controls.Count > 0) flpDocLabGroup.Controls[0].Dispose();
                 flpDocLabGroup.Controls.Clear();
                 if (documentRecycleBinList.ToList().Count > 0)
                 {
