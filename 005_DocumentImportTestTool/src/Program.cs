@@ -29,8 +29,9 @@ namespace DocumentImportTestTool
 
                  foreach (var c in query)
                  {
-                     // A suffix of ".PDF" becomes the search pattern "*.pdf".
-                     extensions.Add("*"+c.Suffix.ToLower());
+                     // A suffix of ".PDF" becomes the search pattern "*.pdf"; ".doc|.docx" gives one
+                     // pattern for each suffix.
+                     extensions.AddRange(c.Suffix.ToLower().Split('|').Select(f => "*"+f));
                  }
             }
             for (int i = 0; i < listFolder.Count; i++)
