@@ -38,7 +38,7 @@ namespace DocumentSearch
         {
             BindTree();
             // The context lives as long as the dialog.
-            this.FormClosed += (s, a) => context.Dispose();
+            this.FormClosed += (s, a) => { if (context != null) context.Dispose(); };
         }
 
         private void BindTree()

@@ -187,7 +187,7 @@ namespace BackendMonitor
 			if (ObjectName.ToUpper().StartsWith(AppDomain.CurrentDomain.BaseDirectory.ToUpper()))
 				return;
 			// This is called on watcher threads, and each event opens its own context. A failed
-			// insert goes to the service's event log, so that event is not stored.
+			// insert is written to the service's event log; the event itself is not stored.
 			using (DMCommon4SqlLite.DMBaseEntities4SqlLite db = new DMCommon4SqlLite.DMBaseEntities4SqlLite())
 			{
 				try

@@ -53,7 +53,7 @@ namespace UserFolderManagement
         {
             BindTree();
             // The context lives as long as the dialog.
-            this.FormClosed += (s, a) => context.Dispose();
+            this.FormClosed += (s, a) => { if (context != null) context.Dispose(); };
         }
 
         private void BindTree()
