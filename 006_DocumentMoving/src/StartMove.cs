@@ -814,8 +814,6 @@ namespace DocumentMoving
             //文件已存在要改名;
             if (File.Exists(destPath))
             {
-                string fileName = Path.GetFileName(destPath);
-
                 string fileNameWithoutExt = Path.GetFileNameWithoutExtension(destPath);
 
                 string ext = Path.GetExtension(destPath);

@@ -65,7 +65,6 @@ namespace DocumentRecycleBin
                     // panel and both selection lists are emptied directly (a disposed box leaves
                     // the panel).
                     while (flpDocLabGroup.Controls.Count > 0) flpDocLabGroup.Controls[0].Dispose();
-                    flpDocLabGroup.Controls.Clear();
                     IsExsit = false;
                     DocumentIDList.Clear();
                     DocPathList.Clear();
@@ -121,7 +120,6 @@ namespace DocumentRecycleBin
                 // Cleared first so a reload does not duplicate boxes; a disposed box leaves the
                 // panel. The selection lists are not touched here, so callers clear them.
                 while (flpDocLabGroup.Controls.Count > 0) flpDocLabGroup.Controls[0].Dispose();
-                flpDocLabGroup.Controls.Clear();
                 if (documentRecycleBinList.ToList().Count > 0)
                 {
                     IsExsit = true;
